@@ -1,0 +1,7 @@
+// Placeholders for engine namespaces that src names only in a using line.
+namespace UnityEngine.UI { internal class Placeholder { } }
+namespace UnityEngine.EventSystems { internal class Placeholder { } }
+namespace UnityEngine.Events { internal class Placeholder { } }
+namespace UnityEngine.Serialization { internal class Placeholder { } }
+namespace UnityEngine.Sprites { internal class Placeholder { } }
+namespace UnityEngine.Diagnostics { internal class Placeholder { } }
