@@ -1,0 +1,47 @@
+using System;
+
+[UnityEngine.AddComponentMenu("uScript/Graphs/Chute2")]
+public class Chute2_Component : uScriptCode
+{
+	public Chute2 ExposedVariables = new Chute2( );
+	public Chute2_Component( )
+	{
+	}
+	
+	void Awake()
+	{
+		base.useGUILayout = false;
+		
+		ExposedVariables.Awake();
+		ExposedVariables.SetParent(this.gameObject);
+		
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
+	void Start()
+	{ 
+		ExposedVariables.Start();
+	}
+	void OnEnable()
+	{ 
+		ExposedVariables.OnEnable();
+	}
+	
+	void OnDisable()
+	{ 
+		ExposedVariables.OnDisable();
+	}
+	
+	void Update()
+	{
+		ExposedVariables.Update();
+	}
+	
+	void OnDestroy()  { 
+		ExposedVariables.OnDestroy();
+	}
+}

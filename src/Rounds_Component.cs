@@ -1,0 +1,52 @@
+using System;
+
+[UnityEngine.AddComponentMenu("uScript/Graphs/Rounds")]
+public class Rounds_Component : uScriptCode
+{
+	public Rounds ExposedVariables = new Rounds( );
+	public Rounds_Component( )
+	{
+	}
+	
+	void Awake()
+	{
+		base.useGUILayout = false;
+		
+		ExposedVariables.Awake();
+		ExposedVariables.SetParent(this.gameObject);
+		
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
+	void Start()
+	{ 
+		ExposedVariables.Start();
+	}
+	void OnEnable()
+	{ 
+		ExposedVariables.OnEnable();
+	}
+	
+	void OnDisable()
+	{ 
+		ExposedVariables.OnDisable();
+	}
+	
+	void Update()
+	{
+		ExposedVariables.Update();
+	}
+	
+	void OnGUI()
+	{
+		ExposedVariables.OnGUI();
+	}
+	
+	void OnDestroy()  { 
+		ExposedVariables.OnDestroy();
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+
+[UnityEngine.AddComponentMenu("uScript/Graphs/aube_intro")]
+public class aube_intro_Component : uScriptCode
+{
+	public aube_intro ExposedVariables = new aube_intro( );
+	public aube_intro_Component( )
+	{
+	}
+	
+	void Awake()
+	{
+		base.useGUILayout = false;
+		
+		ExposedVariables.Awake();
+		ExposedVariables.SetParent(this.gameObject);
+		
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
+	void Start()
+	{ 
+		ExposedVariables.Start();
+	}
+	void OnEnable()
+	{ 
+		ExposedVariables.OnEnable();
+	}
+	
+	void OnDisable()
+	{ 
+		ExposedVariables.OnDisable();
+	}
+	
+	void Update()
+	{
+		ExposedVariables.Update();
+	}
+	
+	void OnDestroy()  { 
+		ExposedVariables.OnDestroy();
+	}
+}
