@@ -20,7 +20,7 @@ public partial class Choice : uScriptLogic
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
       // Past the limit the node does nothing and only logs. Nothing downstream fires, so a runaway
       // chain stops here instead of overflowing the stack.
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          // When the debugger breaks here, this method is handed over as the continuation and then
          // returns. Resuming calls this method again from the top, which adds a second count for
@@ -103,7 +103,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("19038eaf-3700-489b-8dd5-4e67469e55fe", "Compare_Int", new ContinueExecution( this.Relay_In_69 ) ) == true )
          {
@@ -136,7 +136,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("2c9f472f-30f0-4208-b849-07b909b78342", "Set_Bool", new ContinueExecution( this.Relay_True_71 ) ) == true )
          {
@@ -173,7 +173,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("2c9f472f-30f0-4208-b849-07b909b78342", "Set_Bool", new ContinueExecution( this.Relay_False_71 ) ) == true )
          {
@@ -204,7 +204,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("18148122-f991-4e48-badc-374331401c65", "Set_Bool", new ContinueExecution( this.Relay_True_74 ) ) == true )
          {
@@ -235,7 +235,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("18148122-f991-4e48-badc-374331401c65", "Set_Bool", new ContinueExecution( this.Relay_False_74 ) ) == true )
          {
@@ -266,7 +266,7 @@ public partial class Choice : uScriptLogic
       // No test local is declared here because this node has no outgoing link to gate.
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("c07a7697-81fb-4d97-984f-6ec5599e1419", "Set_Bool", new ContinueExecution( this.Relay_True_75 ) ) == true )
          {
@@ -289,7 +289,7 @@ public partial class Choice : uScriptLogic
    {
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("c07a7697-81fb-4d97-984f-6ec5599e1419", "Set_Bool", new ContinueExecution( this.Relay_False_75 ) ) == true )
          {
@@ -313,7 +313,7 @@ public partial class Choice : uScriptLogic
    {
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("d436ff2b-0414-43b7-ab24-e861114da087", "Set_Bool", new ContinueExecution( this.Relay_True_77 ) ) == true )
          {
@@ -336,7 +336,7 @@ public partial class Choice : uScriptLogic
    {
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("d436ff2b-0414-43b7-ab24-e861114da087", "Set_Bool", new ContinueExecution( this.Relay_False_77 ) ) == true )
          {
@@ -359,7 +359,7 @@ public partial class Choice : uScriptLogic
    {
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("4615c71a-e7e7-439b-940c-5e4eddd63ce7", "Set_Bool", new ContinueExecution( this.Relay_True_79 ) ) == true )
          {
@@ -382,7 +382,7 @@ public partial class Choice : uScriptLogic
    {
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("4615c71a-e7e7-439b-940c-5e4eddd63ce7", "Set_Bool", new ContinueExecution( this.Relay_False_79 ) ) == true )
          {
@@ -405,7 +405,7 @@ public partial class Choice : uScriptLogic
    {
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("6527976e-2143-45df-b484-938f511d482c", "Set_Bool", new ContinueExecution( this.Relay_True_81 ) ) == true )
          {
@@ -428,7 +428,7 @@ public partial class Choice : uScriptLogic
    {
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("6527976e-2143-45df-b484-938f511d482c", "Set_Bool", new ContinueExecution( this.Relay_False_81 ) ) == true )
          {
@@ -453,7 +453,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("1665e33e-11e7-42bc-adf0-315bce4c0249", "Compare_Bool", new ContinueExecution( this.Relay_In_83 ) ) == true )
          {
@@ -486,7 +486,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("cb8c7969-732f-45eb-a345-86402c6d1ce6", "Compare_Bool", new ContinueExecution( this.Relay_In_85 ) ) == true )
          {
@@ -546,7 +546,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("744710ba-59ff-472b-ae79-79d2a15383e6", "Compare_Bool", new ContinueExecution( this.Relay_In_88 ) ) == true )
          {
@@ -606,7 +606,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("4d4d3464-1741-42c0-a1b0-f76687b44a0f", "Compare_Bool", new ContinueExecution( this.Relay_In_91 ) ) == true )
          {
@@ -666,7 +666,7 @@ public partial class Choice : uScriptLogic
    {
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("7e37e32e-83da-4f30-a1cc-bee12586f6e3", "Spawn_Prefab_At_Location", new ContinueExecution( this.Relay_FinishedSpawning_94 ) ) == true )
          {
@@ -691,7 +691,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("7e37e32e-83da-4f30-a1cc-bee12586f6e3", "Spawn_Prefab_At_Location", new ContinueExecution( this.Relay_In_94 ) ) == true )
          {
@@ -760,7 +760,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("68bed4c5-d0c4-41ae-b4df-7f428de38469", "Compare_Bool", new ContinueExecution( this.Relay_In_102 ) ) == true )
          {
@@ -821,7 +821,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("3bd4b7f6-a5f6-471f-9276-2181cb4b545a", "Compare_Bool", new ContinueExecution( this.Relay_In_107 ) ) == true )
          {
@@ -852,7 +852,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("19d09160-2165-48cf-b4a1-1af1c203909b", "Compare_Bool", new ContinueExecution( this.Relay_In_108 ) ) == true )
          {
@@ -911,7 +911,7 @@ public partial class Choice : uScriptLogic
    {
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("6e075f57-b3e7-4498-9802-99c3b74a3108", "Spawn_Prefab_At_Location", new ContinueExecution( this.Relay_FinishedSpawning_111 ) ) == true )
          {
@@ -934,7 +934,7 @@ public partial class Choice : uScriptLogic
       bool      test = false;
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("6e075f57-b3e7-4498-9802-99c3b74a3108", "Spawn_Prefab_At_Location", new ContinueExecution( this.Relay_In_111 ) ) == true )
          {
@@ -974,7 +974,7 @@ public partial class Choice : uScriptLogic
    {
       int       iterations;
       this.relayCallCount = (iterations = this.relayCallCount) + 1;                   
-      if ( iterations < this.MaxRelayCallCount )
+      if ( iterations < MaxRelayCallCount )
       {
          if (this.CheckDebugBreak("b6cae82e-2282-4912-8986-cac4fa0587f2", "Spawn_Prefab_At_Location", new ContinueExecution( this.Relay_FinishedSpawning_113 ) ) == true )
          {

@@ -11,7 +11,7 @@ public partial class change_rotation : uScriptLogic
         // MaxRelayCallCount at 3, calls one to three run and the fourth logs. The counter still
         // grows on rejected calls, and nothing in this class lowers it.
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             // Nodes reached through this call are skipped whenever a break is pending or is
             // started here, and they run only when the saved continuation calls back.
@@ -48,7 +48,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             // The stored flag is overwritten by the poll result. A false result stops the flag
             // from being true until In or Stop sets it again.
@@ -74,7 +74,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("97400760-b6b7-4eb9-914c-eb0a1993ec9f", "Set_Preference_Key__Bool_", new change_rotation.ContinueExecution(this.Relay_In_286)))
             {
@@ -97,7 +97,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("2276bf93-50f0-4d1c-af9d-ab685ab8a2da", "Set_Preference_Key__Bool_", new change_rotation.ContinueExecution(this.Relay_In_287)))
             {
@@ -126,7 +126,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("9564f033-28ce-4b72-8e37-6458b98038c7", "Delay", new change_rotation.ContinueExecution(this.Relay_In_288)))
             {
@@ -157,7 +157,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("9564f033-28ce-4b72-8e37-6458b98038c7", "Delay", new change_rotation.ContinueExecution(this.Relay_Stop_288)))
             {
@@ -185,7 +185,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             this.logic_uScriptAct_Delay_DrivenDelay_288 = this.logic_uScriptAct_Delay_uScriptAct_Delay_288.DrivenDelay();
             if (this.logic_uScriptAct_Delay_DrivenDelay_288 && this.logic_uScriptAct_Delay_uScriptAct_Delay_288.AfterDelay)
@@ -207,7 +207,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("879281bb-d7fd-4232-86b9-295f6b06c064", "Set_Preference_Key__Bool_", new change_rotation.ContinueExecution(this.Relay_In_289)))
             {
@@ -233,7 +233,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("720cc1e8-1b70-423e-a277-bda381acf781", "Delay", new change_rotation.ContinueExecution(this.Relay_In_290)))
             {
@@ -262,7 +262,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("720cc1e8-1b70-423e-a277-bda381acf781", "Delay", new change_rotation.ContinueExecution(this.Relay_Stop_290)))
             {
@@ -290,7 +290,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             this.logic_uScriptAct_Delay_DrivenDelay_290 = this.logic_uScriptAct_Delay_uScriptAct_Delay_290.DrivenDelay();
             if (this.logic_uScriptAct_Delay_DrivenDelay_290 && this.logic_uScriptAct_Delay_uScriptAct_Delay_290.AfterDelay)
@@ -312,7 +312,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("c479ccad-4487-454c-88d2-a5653afc68cc", "Delay", new change_rotation.ContinueExecution(this.Relay_In_291)))
             {
@@ -340,7 +340,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("c479ccad-4487-454c-88d2-a5653afc68cc", "Delay", new change_rotation.ContinueExecution(this.Relay_Stop_291)))
             {
@@ -367,7 +367,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             this.logic_uScriptAct_Delay_DrivenDelay_291 = this.logic_uScriptAct_Delay_uScriptAct_Delay_291.DrivenDelay();
             if (this.logic_uScriptAct_Delay_DrivenDelay_291 && this.logic_uScriptAct_Delay_uScriptAct_Delay_291.AfterDelay)
@@ -389,7 +389,7 @@ public partial class change_rotation : uScriptLogic
     {
         int num;
         this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < this.MaxRelayCallCount)
+        if (num < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("453fdd3f-46d6-4601-a35c-c4c22b11b2a6", "Set_Preference_Key__Bool_", new change_rotation.ContinueExecution(this.Relay_In_292)))
             {

@@ -3,9 +3,6 @@ using System;
 using UnityEngine;
 
 
-[System.Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
 
 	public partial class change_rotation : uScriptLogic
 	{

@@ -8,9 +8,6 @@ using Random=UnityEngine.Random;
 
 using UnityEngine.UI;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class change_rotation : uScriptLogic
 {
     private void Relay_uScriptStart_97()

@@ -9,9 +9,6 @@ using UnityEngine.UI;
 /// <summary>
 ///   <para>Untitled</para>
 /// </summary>
-[FriendlyName("Untitled","")]
-[NodePath("Graphs")]
-[System.SerializableAttribute()]
 public partial class change_rotation : uScriptLogic
 {
    #pragma warning restore 414
@@ -30,10 +27,10 @@ public partial class change_rotation : uScriptLogic
    /// </summary>
    private bool m_RegisteredForEvents = false;
    /// <summary>
-   /// Execution starts in the Continue state. A fresh instance is not paused until something
-   /// changes this field.
+   /// Starts null: no continuation is saved until a debug break stores one, so a fresh instance
+   /// has nothing to resume.
    /// </summary>
-   change_rotation.ContinueExecution m_ContinueExecution = change_rotation.ContinueExecution.Continue;
+   change_rotation.ContinueExecution m_ContinueExecution = null;
    /// <summary>
    /// Starts false, so no breakpoint is active when the graph is created.
    /// </summary>

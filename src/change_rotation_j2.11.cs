@@ -66,7 +66,7 @@ public partial class change_rotation_j2 : uScriptLogic
       // the limit test, so each node in a chain uses one unit. The path from trigger 189 through
       // 188, 218, 223, 221 and 219 uses six. Once the count is past MaxRelayCallCount, a node only
       // logs, and none of its outputs fire.
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          // When CheckDebugBreak returns true, this node stops here and passes its own method as
          // the continuation. Resuming re-enters from the top, so relayCallCount is raised a second
@@ -154,7 +154,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_192 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("39cc5bc7-ded1-4dac-80c3-3ea22517928f", "GameObject_Has_Tag", new ContinueExecution(this.Relay_In_192)) )
          {
@@ -232,7 +232,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_196 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("be85918e-c856-4617-aed3-3c2dd57839e8", "GameObject_Has_Tag", new ContinueExecution(this.Relay_In_196)) )
          {
@@ -314,7 +314,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_200 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("1f0fe7eb-b56c-49ca-bc3a-c6b346023dc9", "Get_Preference_Key__Bool_", new ContinueExecution(this.Relay_In_200)) )
          {
@@ -343,7 +343,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_201 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("adc31fe0-22d6-4f06-837f-6dac0131310e", "Compare_Bool", new ContinueExecution(this.Relay_In_201)) )
          {
@@ -373,7 +373,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_203 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("88e1a8a3-c52b-4ef6-853b-da1ada00bed3", "Compare_Bool", new ContinueExecution(this.Relay_In_203)) )
          {
@@ -402,7 +402,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_205 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("7e14bcff-0857-4899-aa08-dd20a515430d", "Get_Preference_Key__Bool_", new ContinueExecution(this.Relay_In_205)) )
          {
@@ -430,7 +430,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_206 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("c7594096-ce61-4198-a64e-583a3308d5c4", "Get_Preference_Key__Bool_", new ContinueExecution(this.Relay_In_206)) )
          {
@@ -457,7 +457,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_207 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("728524ad-4b4e-4013-91ac-bdfa9133c269", "Compare_Bool", new ContinueExecution(this.Relay_In_207)) )
          {
@@ -485,7 +485,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_209 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("bdd95cfa-633d-4bae-baec-7622fe66197b", "Get_Preference_Key__Bool_", new ContinueExecution(this.Relay_In_209)) )
          {
@@ -512,7 +512,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_211 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("cf248c94-2b2b-4113-97ec-44ca01e91550", "Compare_Bool", new ContinueExecution(this.Relay_In_211)) )
          {
@@ -539,7 +539,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_212 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("65e0c9ba-f2a5-491c-a964-cabb13713ed9", "Get_Preference_Key__Bool_", new ContinueExecution(this.Relay_In_212)) )
          {
@@ -566,7 +566,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_213 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("55fb599f-fe4d-451b-92bc-df716dc7f0dc", "Compare_Bool", new ContinueExecution(this.Relay_In_213)) )
          {
@@ -595,7 +595,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_215 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("fef3da19-ce34-4f16-88ed-b8c0bb4c2f7d", "Get_Preference_Key__Bool_", new ContinueExecution(this.Relay_In_215)) )
          {
@@ -622,7 +622,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_217 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("b3b369cc-76fa-4851-8292-60cadb18378b", "Compare_Bool", new ContinueExecution(this.Relay_In_217)) )
          {
@@ -649,7 +649,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_218 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("a2077c7e-853d-4170-bcf5-f0fbc58fd24e", "Get_Preference_Key__Bool_", new ContinueExecution(this.Relay_In_218)) )
          {
@@ -676,7 +676,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_219 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("97424d35-505e-4c7e-af49-44aa28ba28e5", "Compare_Bool", new ContinueExecution(this.Relay_In_219)) )
          {
@@ -704,7 +704,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_221 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("b99e4b8b-bc17-4db8-b001-ab8813b290ff", "Get_Preference_Key__Bool_", new ContinueExecution(this.Relay_In_221)) )
          {
@@ -731,7 +731,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_223 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("5e3edbfa-11c9-45b7-b057-6038f8275e0c", "Compare_Bool", new ContinueExecution(this.Relay_In_223)) )
          {
@@ -758,7 +758,7 @@ public partial class change_rotation_j2 : uScriptLogic
    private void Relay_In_224 ()
    {
       this.relayCallCount++;
-      if ( this.relayCallCount <= this.MaxRelayCallCount )
+      if ( this.relayCallCount <= MaxRelayCallCount )
       {
          if ( CheckDebugBreak("52da5aa4-e64a-4bf4-9bd8-b2b85144e0c8", "Get_Preference_Key__Bool_", new ContinueExecution(this.Relay_In_224)) )
          {

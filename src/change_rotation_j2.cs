@@ -2,10 +2,7 @@ using System;
 			using UnityEngine;
 			using UnityEngine.SceneManagement;
 
-			[FriendlyName("Untitled","")]
-			[NodePath("Graphs")]
 
-			[System.Serializable]
 			public partial class change_rotation_j2 : uScriptLogic
 			{
 				/// <summary>
@@ -57,9 +54,9 @@ private uScript_GUI thisScriptsOnGuiListener;
 /// </summary>
 private bool m_RegisteredForEvents = false;
 /// <summary>
-/// Defaults to Continue, so execution proceeds unless something sets it otherwise.
+/// Starts null, so there is no saved continuation until a debug break stores one.
 /// </summary>
-ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+ContinueExecution m_ContinueExecution = null;
 /// <summary>
 /// False by default, so no breakpoint is active until it is set.
 /// </summary>

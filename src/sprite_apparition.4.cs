@@ -11,7 +11,7 @@ public partial class sprite_apparition : uScriptLogic
       // cap, this node logs and returns without changing the sprite.
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -59,7 +59,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -81,7 +81,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -103,7 +103,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -125,7 +125,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -163,7 +163,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -185,7 +185,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -212,7 +212,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -238,7 +238,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -278,7 +278,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -300,7 +300,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -322,7 +322,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -356,7 +356,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -378,7 +378,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -400,7 +400,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -422,7 +422,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -444,7 +444,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -470,7 +470,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -492,7 +492,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -514,7 +514,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -563,7 +563,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -585,7 +585,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -619,7 +619,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -641,7 +641,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -663,7 +663,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -721,7 +721,7 @@ public partial class sprite_apparition : uScriptLogic
    {
       int debugIndex = relayCallCount;
       relayCallCount = debugIndex+1;
-      if (debugIndex >= this.MaxRelayCallCount)
+      if (debugIndex >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;

@@ -21,7 +21,7 @@ public partial class sprite_apparition : uScriptLogic
    /// </summary>
    private bool m_RegisteredForEvents = false;
    
-   ContinueExecution m_ContinueExecution = new ContinueExecution();
+   ContinueExecution m_ContinueExecution = null;
    bool m_Breakpoint;
    /// <summary>
    /// The counter starts at zero, is not serialized, and is an int, so it sits far below its
