@@ -15,10 +15,10 @@ public partial class Round : uScriptLogic
     private uScript_GUI thisScriptsOnGuiListener;
     private bool m_RegisteredForEvents = false;
     /// <summary>
-    /// Starts as Continue so the graph runs from the first event; a breakpoint can switch it to
-    /// stop execution until resumed.
+    /// Starts as null: nothing waits to resume. A breakpoint stores here the node to run again,
+    /// and Update runs it once and clears it.
     /// </summary>
-    private Round.ContinueExecution m_ContinueExecution = Round.ContinueExecution.Continue;
+    private Round.ContinueExecution m_ContinueExecution = null;
     private bool m_Breakpoint;
     private int relayCallCount = 0;
     public UnityEngine.AudioClip explosion_sang;
