@@ -200,8 +200,10 @@ namespace UnityEngine
 		}
 	}
 
+	/// <summary>Plays its clip for the clip's length of real time, or until stopped when it loops.</summary>
 	public class AudioSource : Behaviour
 	{
+		float m_EndsAt;
 		public AudioClip clip;
 		public float volume = 1;
 		public bool loop;
@@ -210,6 +212,7 @@ namespace UnityEngine
 		public void Play()
 		{
 			isPlaying = true;
+			m_EndsAt = Time.unscaledTime + (clip ? clip.length : 0);
 			Engine.Print("sound " + (clip ? clip.name : "none") + " plays on " + name + (loop ? " (loop)" : ""));
 		}
 
@@ -218,6 +221,11 @@ namespace UnityEngine
 			if (!isPlaying) return;
 			isPlaying = false;
 			Engine.Print("sound " + (clip ? clip.name : "none") + " stops on " + name);
+		}
+
+		void Update()
+		{
+			if (isPlaying && !loop && Time.unscaledTime >= m_EndsAt) isPlaying = false;
 		}
 	}
 

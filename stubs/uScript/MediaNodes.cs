@@ -81,7 +81,7 @@ public class uScriptAct_StopAnimation : uScriptLogic
 	}
 }
 
-/// <summary>Plays a clip through each target's AudioSource; Finished once the clip has run its length.</summary>
+/// <summary>Plays a clip through each target's AudioSource; Finished once it has played to its end.</summary>
 public class uScriptAct_PlayAudioSource : uScriptLogic
 {
 	public event EventHandler Finished;
@@ -106,7 +106,7 @@ public class uScriptAct_PlayAudioSource : uScriptLogic
 	}
 }
 
-/// <summary>Plays a clip on each target at a volume, looping or not; Finished once a clip that does not loop has run its length.</summary>
+/// <summary>Plays a clip on each target at a volume, looping or not; Finished once a clip that does not loop has played to its end.</summary>
 public class uScriptAct_PlaySound : uScriptLogic
 {
 	public event EventHandler Finished;
@@ -137,11 +137,10 @@ public class uScriptAct_PlaySound : uScriptLogic
 	}
 }
 
-/// <summary>The sources that a sound node plays on, and the unscaled time its clip ends.</summary>
+/// <summary>The sources that a sound node plays on.</summary>
 class AudioPlayer
 {
 	public List<AudioSource> Sources = new List<AudioSource>();
-	float m_EndsAt;
 
 	public void Play(GameObject[] targets, AudioClip clip, float? volume, bool? loop)
 	{
@@ -153,7 +152,6 @@ class AudioPlayer
 			if (loop.HasValue) source.loop = loop.Value;
 			source.Play();
 		}
-		m_EndsAt = Time.unscaledTime + (clip ? clip.length : 0);
 	}
 
 	public void Stop()
@@ -162,11 +160,10 @@ class AudioPlayer
 		Sources.Clear();
 	}
 
-	/// <summary>True once, on the first check after a clip that does not loop has ended.</summary>
+	/// <summary>True once, on the first check after every source has played the clip to its end.</summary>
 	public bool Ended()
 	{
-		if (Sources.Count == 0 || Sources.Any(s => s.loop) || Time.unscaledTime < m_EndsAt) return false;
-		foreach (AudioSource source in Sources) source.Stop();
+		if (Sources.Count == 0 || Sources.Any(s => s.isPlaying)) return false;
 		Sources.Clear();
 		return true;
 	}
