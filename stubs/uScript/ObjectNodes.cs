@@ -221,40 +221,26 @@ public class uScriptAct_SpawnPrefabAtLocation : uScriptLogic
 }
 
 /// <summary>
-/// Destroys its targets after DelayTime of game time. Out is true once they are destroyed;
-/// WaitOneTick is true while the node waits and on the tick it destroys them.
+/// Has the engine destroy its targets after DelayTime of game time; Out at once. WaitOneTick is
+/// true on the first tick after In, and false from then on.
 /// </summary>
 public class uScriptAct_Destroy : uScriptLogic
 {
 	public bool Out { get; private set; }
-	GameObject[] m_Targets = new GameObject[0];
-	float m_At;
 	bool m_Waiting;
 
 	public void In(GameObject[] Target, float DelayTime)
 	{
-		m_Targets = Target.ToArray();
-		m_At = Time.time + DelayTime;
-		m_Waiting = DelayTime > 0;
-		Out = false;
-		if (!m_Waiting) DestroyTargets();
+		foreach (GameObject go in Target.Where(g => g)) UnityEngine.Object.Destroy(go, DelayTime);
+		m_Waiting = true;
+		Out = true;
 	}
 
 	public bool WaitOneTick()
 	{
-		if (!m_Waiting) return false;
-		if (Time.time >= m_At)
-		{
-			m_Waiting = false;
-			DestroyTargets();
-		}
-		return true;
-	}
-
-	void DestroyTargets()
-	{
-		foreach (GameObject go in m_Targets.Where(g => g)) UnityEngine.Object.Destroy(go);
-		Out = true;
+		bool ticked = m_Waiting;
+		m_Waiting = false;
+		return ticked;
 	}
 }
 
