@@ -1,0 +1,23 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// The engine stand-in is static: the tests play one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Plays a scene of the example with the given input, as its start command does.</summary>
+static class Play
+{
+	public static string Scene(int scene, string input)
+	{
+		StringWriter output = new StringWriter();
+		Program.Play(scene, new StringReader(input.Replace(";", "\n")), output);
+		return output.ToString();
+	}
+
+	public static GameObject Find(string name)
+	{
+		return Engine.Objects.First(o => o.name == name);
+	}
+}
