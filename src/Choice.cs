@@ -122,10 +122,9 @@ public partial class Choice : uScriptLogic
    System.Int32 logic_uScriptCon_CompareInt_A_30 = (int)0;
    System.Int32 logic_uScriptCon_CompareInt_A_31 = (int)0;
    /// <summary>
-   /// Compared against 2, and the int compare at 286 uses 2 as well. A test on a count of two
-   /// players or picks would have to change in both places.
+   /// Compared against 0, as J1's lower bound at 25: below 0, J2_choice wraps round to 3.
    /// </summary>
-   System.Int32 logic_uScriptCon_CompareInt_B_31 = (int)2;
+   System.Int32 logic_uScriptCon_CompareInt_B_31 = (int)0;
    System.Int32 logic_uScriptAct_SetInt_Target_34 = (int)0;
    System.Int32 logic_uScriptCon_CompareInt_A_40 = (int)0;
    GameObject logic_uScriptAct_GetPositionAndRotation_Target_42 = default(GameObject);
@@ -157,10 +156,9 @@ public partial class Choice : uScriptLogic
    int logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_55;
    System.Int32 logic_uScriptCon_CompareInt_A_57 = (int)0;
    /// <summary>
-   /// Compared against 1, matching the int compare at 125. Keep the pair consistent when editing
-   /// either branch.
+   /// Compared against 0, matching the int compare at 125: choice 0 spawns P1_prefab.
    /// </summary>
-   System.Int32 logic_uScriptCon_CompareInt_B_57 = (int)1;
+   System.Int32 logic_uScriptCon_CompareInt_B_57 = (int)0;
    System.Int32 logic_uScriptCon_CompareInt_A_58 = (int)0;
    GameObject logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_59 = default(GameObject);
    int logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_59;
@@ -190,7 +188,7 @@ public partial class Choice : uScriptLogic
    System.Boolean logic_uScriptCon_CompareBool_Bool_115 = (bool)false;
    System.Int32 logic_uScriptCon_CompareInt_A_116 = (int)0;
    System.Int32 logic_uScriptCon_CompareInt_A_125 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_125 = (int)1;
+   System.Int32 logic_uScriptCon_CompareInt_B_125 = (int)0;
    GameObject logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_126 = default(GameObject);
    int logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_126;
    System.Int32 logic_uScriptCon_CompareInt_A_129 = (int)0;

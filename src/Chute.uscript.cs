@@ -563,6 +563,11 @@ logic_uScriptAct_AddFloat_uScriptAct_AddFloat_8.In(logic_uScriptAct_AddFloat_A_8
         	// across calls.
         	local_Y_player_System_Single = (float)logic_uScriptAct_AddFloat_FloatResult_8;
 		
+        logic_uScriptAct_AddFloat_Out_8 = logic_uScriptAct_AddFloat_uScriptAct_AddFloat_8.Out;
+        
+        if ( logic_uScriptAct_AddFloat_Out_8 )
+        { Relay_In_9(); }
+		
         }
         else
         {

@@ -122,10 +122,9 @@ public partial class Round : uScriptLogic
     private System.Single logic_uScriptCon_CompareFloat_A_35;
     private System.Single logic_uScriptCon_CompareFloat_A_38;
     /// <summary>
-    /// A delay in single-frame mode waits one frame instead of a timed delay, so the graph can
-    /// continue after the current frame's changes have taken effect.
+    /// The delay waits its timed duration, so the death is seen before the level reloads.
     /// </summary>
-    private System.Boolean logic_uScriptAct_Delay_SingleFrame_40 = (bool)true;
+    private System.Boolean logic_uScriptAct_Delay_SingleFrame_40 = (bool)false;
     private System.Boolean logic_uScriptAct_Delay_DrivenDelay_40 = (bool)false;
     private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_49 = (bool)false;
     private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_52 = (bool)false;
@@ -175,11 +174,11 @@ public partial class Round : uScriptLogic
     private System.String logic_uScriptAct_SetString_Target_79 = (string)"";
     private System.Single logic_uScriptAct_AddFloat_FloatResult_86;
     private System.Int32 logic_uScriptAct_AddFloat_IntResult_86;
-    private System.Boolean logic_uScriptAct_Delay_SingleFrame_89 = (bool)true;
+    private System.Boolean logic_uScriptAct_Delay_SingleFrame_89 = (bool)false;
     private System.Boolean logic_uScriptAct_Delay_DrivenDelay_89 = (bool)false;
     /// <summary>
-    /// This delay is not single-frame, so it waits a timed duration before going on, unlike the two
-    /// one-frame delays above.
+    /// This delay is not single-frame, so it waits a timed duration before going on, like its twin 89
+    /// on P2's death.
     /// </summary>
     private System.Boolean logic_uScriptAct_Delay_SingleFrame_93 = (bool)false;
     private System.Boolean logic_uScriptAct_Delay_DrivenDelay_93 = (bool)false;

@@ -158,10 +158,10 @@ public partial class change_rotation : uScriptLogic
          private UnityEngine.GameObject owner_Connection_249 = default(UnityEngine.GameObject);
          private UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_2 = default(UnityEngine.GameObject);
          /// <summary>
-         /// The only SetPreferenceKeyBool value that starts true. The other setter values start
-         /// false, so this setter writes true unless reassigned first.
+         /// At start "mauvais_sens" is written false while "bon_sens" is written true, so exactly
+         /// one direction holds, as in change_rotation_j2.
          /// </summary>
-         private bool logic_uScriptAct_SetPreferenceKeyBool_Value_6 = (bool) true;
+         private bool logic_uScriptAct_SetPreferenceKeyBool_Value_6 = (bool) false;
          /// <summary>
          /// Preference-read pairs: the DefaultValue field is what the read yields when the key is
          /// absent, and the Value field receives the result. Value fields all start false, before

@@ -116,14 +116,14 @@ private  bool  local_88_System_Boolean = (bool) false;
 private  bool  local_90_System_Boolean = (bool) false; 
 private  bool  local_95_System_Boolean = (bool) false; 
 /// <summary>
-/// Every delay node pairs a SingleFrame flag starting true with a DrivenDelay flag starting false.
-/// Keep the two initial values consistent when adding a new delay node.
+/// Every delay node waits its Duration (SingleFrame false, as in change_rotation) and starts with
+/// its DrivenDelay flag false.
 /// </summary>
-bool logic_uScriptAct_Delay_SingleFrame_2 = true;
+bool logic_uScriptAct_Delay_SingleFrame_2 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_2 = false;
-bool logic_uScriptAct_Delay_SingleFrame_4 = true;
+bool logic_uScriptAct_Delay_SingleFrame_4 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_4 = false;
-bool logic_uScriptAct_Delay_SingleFrame_9 = true;
+bool logic_uScriptAct_Delay_SingleFrame_9 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_9 = false;
 /// <summary>
 /// The A and B inputs of each float comparison start at 0, so before any input is copied in, a
@@ -135,11 +135,11 @@ float logic_uScriptCon_CompareFloat_A_19 = (float) 0;
 float logic_uScriptCon_CompareFloat_B_19 = (float) 0;
 float logic_uScriptCon_CompareFloat_A_21 = (float) 0;
 float logic_uScriptCon_CompareFloat_B_21 = (float) 0;
-bool logic_uScriptAct_Delay_SingleFrame_22 = true;
+bool logic_uScriptAct_Delay_SingleFrame_22 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_22 = false;
-bool logic_uScriptAct_Delay_SingleFrame_24 = true;
+bool logic_uScriptAct_Delay_SingleFrame_24 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_24 = false;
-bool logic_uScriptAct_Delay_SingleFrame_25 = true;
+bool logic_uScriptAct_Delay_SingleFrame_25 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_25 = false;
 UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_26 = default(UnityEngine.GameObject);
 UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_27 = default(UnityEngine.GameObject);
@@ -151,11 +151,11 @@ UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_31 = default(Un
 bool logic_uScriptCon_CompareBool_Bool_32 = (bool) false;
 bool logic_uScriptCon_CompareBool_Bool_36 = (bool) false;
 UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_37 = default(UnityEngine.GameObject);
-bool logic_uScriptAct_Delay_SingleFrame_42 = true;
+bool logic_uScriptAct_Delay_SingleFrame_42 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_42 = false;
-bool logic_uScriptAct_Delay_SingleFrame_48 = true;
+bool logic_uScriptAct_Delay_SingleFrame_48 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_48 = false;
-bool logic_uScriptAct_Delay_SingleFrame_50 = true;
+bool logic_uScriptAct_Delay_SingleFrame_50 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_50 = false;
 float logic_uScriptCon_CompareFloat_A_52 = (float) 0;
 float logic_uScriptCon_CompareFloat_B_52 = (float) 0;
@@ -180,7 +180,7 @@ int logic_uScriptAct_GetAnimationState_layer_70 = (int) 0;
 /// </summary>
 UnityEngine.WrapMode logic_uScriptAct_GetAnimationState_wrapMode_70 = UnityEngine.WrapMode.Default;
 UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_74 = default(UnityEngine.GameObject);
-bool logic_uScriptAct_Delay_SingleFrame_76 = true;
+bool logic_uScriptAct_Delay_SingleFrame_76 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_76 = false;
 UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_78 = default(UnityEngine.GameObject);
 /// <summary>
@@ -312,39 +312,39 @@ bool logic_uScriptCon_CompareBool_Bool_235 = (bool) false;
 /// </summary>
 UnityEngine.Sprite logic_uScriptAct_SetSprite_Value_241 = default(UnityEngine.Sprite);
 UnityEngine.Sprite logic_uScriptAct_SetSprite_Target_241 = default(UnityEngine.Sprite);
-bool logic_uScriptAct_Delay_SingleFrame_244 = true;
+bool logic_uScriptAct_Delay_SingleFrame_244 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_244 = false;
 UnityEngine.Sprite logic_uScriptAct_SetSprite_Value_245 = default(UnityEngine.Sprite);
 UnityEngine.Sprite logic_uScriptAct_SetSprite_Target_245 = default(UnityEngine.Sprite);
 bool logic_uScriptAct_SetPreferenceKeyBool_Value_247 = (bool) false;
 bool logic_uScriptAct_SetPreferenceKeyBool_Value_248 = (bool) false;
-bool logic_uScriptAct_Delay_SingleFrame_251 = true;
+bool logic_uScriptAct_Delay_SingleFrame_251 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_251 = false;
-bool logic_uScriptAct_Delay_SingleFrame_252 = true;
+bool logic_uScriptAct_Delay_SingleFrame_252 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_252 = false;
-bool logic_uScriptAct_Delay_SingleFrame_253 = true;
+bool logic_uScriptAct_Delay_SingleFrame_253 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_253 = false;
-bool logic_uScriptAct_Delay_SingleFrame_254 = true;
+bool logic_uScriptAct_Delay_SingleFrame_254 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_254 = false;
-bool logic_uScriptAct_Delay_SingleFrame_255 = true;
+bool logic_uScriptAct_Delay_SingleFrame_255 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_255 = false;
-bool logic_uScriptAct_Delay_SingleFrame_257 = true;
+bool logic_uScriptAct_Delay_SingleFrame_257 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_257 = false;
-bool logic_uScriptAct_Delay_SingleFrame_258 = true;
+bool logic_uScriptAct_Delay_SingleFrame_258 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_258 = false;
 bool logic_uScriptAct_SetPreferenceKeyBool_Value_259 = (bool) false;
 bool logic_uScriptAct_SetPreferenceKeyBool_Value_261 = (bool) false;
-bool logic_uScriptAct_Delay_SingleFrame_262 = true;
+bool logic_uScriptAct_Delay_SingleFrame_262 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_262 = false;
-bool logic_uScriptAct_Delay_SingleFrame_263 = true;
+bool logic_uScriptAct_Delay_SingleFrame_263 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_263 = false;
-bool logic_uScriptAct_Delay_SingleFrame_265 = true;
+bool logic_uScriptAct_Delay_SingleFrame_265 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_265 = false;
-bool logic_uScriptAct_Delay_SingleFrame_266 = true;
+bool logic_uScriptAct_Delay_SingleFrame_266 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_266 = false;
 bool logic_uScriptAct_SetPreferenceKeyBool_Value_267 = (bool) false;
 bool logic_uScriptAct_SetPreferenceKeyBool_Value_269 = (bool) false;
-bool logic_uScriptAct_Delay_SingleFrame_270 = true;
+bool logic_uScriptAct_Delay_SingleFrame_270 = false;
 bool logic_uScriptAct_Delay_DrivenDelay_270 = false;
 /// <summary>
 /// Instance fields for the event nodes start null and take the GameObject an event reports.

@@ -204,12 +204,11 @@ public partial class sprite_apparition : uScriptLogic
    UnityEngine.Sprite logic_uScriptAct_SetSprite_Value_151 ;
    UnityEngine.Sprite logic_uScriptAct_SetSprite_Target_151 ;
    /// <summary>
-   /// Both sides of comparison 153 start at 1, so they hold equal values until one of them is
-   /// reassigned.
+   /// Comparison 153 is J2's "bleu" branch: it matches J2_choice 0, as J1's "bleu" branch does.
    /// </summary>
    int logic_uScriptCon_CompareInt_A_153 = (int)1;
 
-   int logic_uScriptCon_CompareInt_B_153 = (int)1;
+   int logic_uScriptCon_CompareInt_B_153 = (int)0;
 
    int logic_uScriptCon_CompareInt_A_154 = (int)2;
 
