@@ -331,11 +331,13 @@ public static class Scenes
 		return go;
 	}
 
-	/// <summary>A fighter's body: it walks (Animator "marche") and is pushed (Rigidbody).</summary>
+	/// <summary>A fighter's body: it walks (Animator "marche") and is pushed (Rigidbody), upright.</summary>
 	static GameObject Body(string name, string tag, float x)
 	{
 		GameObject go = Solid(name, tag, x, 0);
-		go.AddComponent<Rigidbody>().mass = 100;
+		Rigidbody body = go.AddComponent<Rigidbody>();
+		body.mass = 100;
+		body.constraints = RigidbodyConstraints.FreezeRotation;
 		go.AddComponent<Animator>();
 		return go;
 	}

@@ -954,42 +954,6 @@ public partial class coupdeboule : uScriptLogic
 		}
 	}
 	
-	private void
-	Relay_False_12()
-	{
-		if ((relayCallCount++) < MaxRelayCallCount)
-		{
-			logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False(
-					out logic_uScriptAct_SetBool_Target_12
-				);
-			/* set global vars */
-			
-			cd_boule = logic_uScriptAct_SetBool_Target_12;
-		}
-		else
-		{
-			uScriptDebug.Log("Possible infinite loop detected in uScript coupdeboule.uscript at Set Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
-		}
-	}
-	
-	private void
-	Relay_True_14()
-	{
-		if ((relayCallCount++) < MaxRelayCallCount)
-		{
-			logic_uScriptAct_SetBool_uScriptAct_SetBool_14.True(
-					out logic_uScriptAct_SetBool_Target_14
-				);
-			/* set global vars */
-			
-			cd_boule = logic_uScriptAct_SetBool_Target_14;
-		}
-		else
-		{
-			uScriptDebug.Log("Possible infinite loop detected in uScript coupdeboule.uscript at Set Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
-		}
-	}
-	
 	/// <summary>
 	/// Set Bool 14 clears cd_boule once delay 15 reports AfterDelay, as Set Bool 23 clears cd_boule2
 	/// after delay 24.

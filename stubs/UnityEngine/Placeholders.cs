@@ -1,4 +1,4 @@
-// Placeholders for engine namespaces that src names only in a using line.
+// Part of the engine stand-in: placeholders for engine namespaces that src names only in a using line.
 namespace UnityEngine.UI { internal class Placeholder { } }
 namespace UnityEngine.EventSystems { internal class Placeholder { } }
 namespace UnityEngine.Events { internal class Placeholder { } }

@@ -114,7 +114,7 @@ namespace UnityEngine
 	public enum Space { World = 0, Self = 1 }
 	public enum ForceMode { Force = 0, Impulse = 1, VelocityChange = 2, Acceleration = 5 }
 	[Flags]
-	public enum RigidbodyConstraints { None = 0, FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8, FreezeRotation = 112, FreezeAll = 126 }
+	public enum RigidbodyConstraints { None = 0, FreezeRotation = 112 }
 
 	/// <summary>Blank placeholder art: a sprite is only its name.</summary>
 	public class Sprite : Object
