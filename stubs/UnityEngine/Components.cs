@@ -107,7 +107,6 @@ namespace UnityEngine
 		}
 
 		public bool GetBool(string name) { bool v; return m_Bools.TryGetValue(name, out v) && v; }
-		public bool IsTriggerSet(string name) { return m_Triggers.Contains(name); }
 
 		internal override Component CloneFor(GameObject owner)
 		{

@@ -20,7 +20,6 @@ namespace UnityEngine
 		public static float time { get; internal set; }
 		public static float unscaledTime { get; internal set; }
 		public static float deltaTime { get; internal set; }
-		public static float unscaledDeltaTime { get; internal set; }
 		public static int frameCount { get; internal set; }
 		public static float fixedDeltaTime { get; set; } = 0.02f;
 		public static float maximumDeltaTime { get; set; } = 0.3333333f;
@@ -44,8 +43,7 @@ namespace UnityEngine
 
 	public static class Random
 	{
-		internal static System.Random s_Random = new System.Random();
-		public static void InitState(int seed) { s_Random = new System.Random(seed); }
+		static readonly System.Random s_Random = new System.Random();
 		/// <summary>A float in [min, max].</summary>
 		public static float Range(float min, float max) { return min + (float)s_Random.NextDouble() * (max - min); }
 		/// <summary>An int in [min, max).</summary>
@@ -66,7 +64,6 @@ namespace UnityEngine
 		public static float GetFloat(string key, float defaultValue) { object v; return s_Values.TryGetValue(key, out v) && v is float f ? f : defaultValue; }
 		public static void SetInt(string key, int value) { s_Values[key] = value; }
 		public static void SetFloat(string key, float value) { s_Values[key] = value; }
-		public static bool HasKey(string key) { return s_Values.ContainsKey(key); }
 		public static void DeleteAll() { s_Values.Clear(); }
 		/// <summary>Nothing is written to disk: the values live as long as the run.</summary>
 		public static void Save() { }

@@ -37,7 +37,8 @@ public class uScriptAct_Delay : uScriptLogic
 	{
 		AfterDelay = false;
 		if (!m_Running) return false;
-		if (m_SingleFrame ? Time.frameCount > m_StartFrame : Time.time - m_StartTime >= m_Duration)
+		// Game time is a sum of float steps: a hair short of the duration counts as reached.
+		if (m_SingleFrame ? Time.frameCount > m_StartFrame : Time.time - m_StartTime >= m_Duration - 0.0001f)
 		{
 			m_Running = false;
 			AfterDelay = true;

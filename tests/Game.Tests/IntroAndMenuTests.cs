@@ -10,8 +10,8 @@ public class IntroAndMenuTests
 		string output = Play.Scene(0, "wait 7.2");
 		Assert.Contains("   0.02 sound son_aube plays on uScript", output);
 		Assert.Contains("   0.02 movie on intro_aube plays", output);
-		Assert.Contains("   6.04 movie on intro_aube paused", output);
-		Assert.Contains("   7.06 scene 1 loaded", output);
+		Assert.Contains("   6.02 movie on intro_aube paused", output);
+		Assert.Contains("   7.02 scene 1 loaded", output);
 		Assert.Equal(1, Engine.SceneIndex);
 	}
 
@@ -19,10 +19,10 @@ public class IntroAndMenuTests
 	public void IntroSpawnsObjetZThreeTimesAndAnimatesKingAndQueen()
 	{
 		string output = Play.Scene(0, "wait 4.2");
-		Assert.Contains("   3.04 tete_roi trigger animation_roi", output);
-		Assert.Contains("   3.04 reine trigger animation_reine", output);
+		Assert.Contains("   3.02 tete_roi trigger animation_roi", output);
+		Assert.Contains("   3.02 reine trigger animation_reine", output);
 		string[] spawns = output.Split('\n').Where(l => l.Contains("spawned Objet Z(Clone)")).Select(l => l.Substring(0, 7)).ToArray();
-		Assert.Equal(new[] { "   3.04", "   3.54", "   4.04" }, spawns);
+		Assert.Equal(new[] { "   3.02", "   3.52", "   4.02" }, spawns);
 	}
 
 	[Fact]
@@ -55,7 +55,7 @@ public class IntroAndMenuTests
 			+ string.Concat(Enumerable.Repeat(";keys Return;wait 0.04;keys;wait 0.3", 4)) + ";wait 1.1");
 		string[] seen = output.Split('\n').Where(l => l.Contains("Cam trigger Move") || l.Contains("Fade_obj") || l.Contains("scene 2")).ToArray();
 		Assert.Equal(new[] { "   0.10 Cam trigger Move2", "   0.18 Cam trigger Move3", "   0.52 Cam trigger Move4",
-			"   0.86 Cam trigger Move5", "   1.20 Fade_obj bool Name_bool_fade = True", "   2.22 scene 2 loaded" }, seen);
+			"   0.86 Cam trigger Move5", "   1.20 Fade_obj bool Name_bool_fade = True", "   2.20 scene 2 loaded" }, seen);
 		Assert.Equal(2, Engine.SceneIndex);
 	}
 
