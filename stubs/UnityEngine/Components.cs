@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine's built-in components: only what src and the uScript
+// Plain stand-in for the Unity engine's built-in components: only what src and the visual-scripting
 // runtime replacement use, each keeping its state and printing what a player would see or hear.
 using System;
 using System.Collections.Generic;

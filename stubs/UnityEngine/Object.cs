@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine's objects and components: only what src and the uScript
+// Plain stand-in for the Unity engine's objects and components: only what src and the visual-scripting
 // runtime replacement use. The engine is a host program and is not rebuilt here; Engine.cs does
 // the engine's part of a start (frame loop, lifecycle, scenes, keys, contacts).
 using System;

@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine's static services: only what src and the uScript runtime
+// Plain stand-in for the Unity engine's static services: only what src and the visual-scripting runtime
 // replacement use. Time, keys, cursor and scenes are driven by Engine.cs.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Plain stand-in for the Unity engine's value types, enums and assets: only what src and the
-// uScript runtime replacement use. The engine is a host program and is not rebuilt here.
+// runtime replacement use. The engine is a host program and is not rebuilt here.
 using System;
 
 namespace UnityEngine

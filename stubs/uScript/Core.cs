@@ -1,4 +1,4 @@
-// Small working replacement of the uScript runtime, which no registry serves, written from how
+// Small working replacement of the visual-scripting runtime, which no registry serves, written from how
 // src calls it: the graph and wrapper base classes, the master component, debug logging and the
 // attributes that the generated code carries.
 using System;

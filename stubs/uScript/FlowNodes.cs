@@ -1,4 +1,4 @@
-// Small working replacement of the uScript runtime's flow nodes, written from how src calls
+// Small working replacement of the visual-scripting runtime's flow nodes, written from how src calls
 // them: delays, key filters, game time, scene loading and quitting.
 using System;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Small working replacement of the uScript runtime's event hooks: components that turn the
+// Small working replacement of the visual-scripting runtime's event hooks: components that turn the
 // engine's calls (start, frames, keys, trigger and collision messages) into graph events.
 using System;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// Small working replacement of the uScript runtime's animation, sound, movie and label nodes,
+// Small working replacement of the visual-scripting runtime's animation, sound, movie and label nodes,
 // written from how src calls them. They act through the engine stand-in's components.
 using System;
 using System.Collections.Generic;

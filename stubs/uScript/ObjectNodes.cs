@@ -1,4 +1,4 @@
-// Small working replacement of the uScript runtime's nodes that act on scene objects, written
+// Small working replacement of the visual-scripting runtime's nodes that act on scene objects, written
 // from how src calls them: positions, rigidbodies, spawning, destroying, switching objects and
 // components on and off, and the cursor ray.
 using System;

@@ -1,4 +1,4 @@
-// Small working replacement of the uScript runtime's value, compare and preference nodes, written
+// Small working replacement of the visual-scripting runtime's value, compare and preference nodes, written
 // from how src calls them. Each sets its outputs; Out (or the compare results) says where the
 // graph goes next.
 using System;
