@@ -33,15 +33,10 @@ namespace UnityEngine
 		public float mass = 1;
 		public RigidbodyConstraints constraints { get; set; }
 
+		/// <summary>A force acts for one physics step: the velocity changes by force / mass × step.</summary>
 		public void AddForce(Vector3 force, ForceMode mode)
 		{
-			switch (mode)
-			{
-				case ForceMode.Force: velocity = velocity + force * (Time.fixedDeltaTime / mass); break;
-				case ForceMode.Acceleration: velocity = velocity + force * Time.fixedDeltaTime; break;
-				case ForceMode.Impulse: velocity = velocity + force * (1 / mass); break;
-				default: velocity = velocity + force; break;
-			}
+			velocity = velocity + force * (Time.fixedDeltaTime / mass);
 		}
 	}
 
@@ -176,8 +171,6 @@ namespace UnityEngine
 				Engine.Print(this.name + " animation " + s.name + " stops");
 			}
 		}
-
-		public bool isPlaying { get { return m_States.Values.Any(s => s.enabled); } }
 
 		void Update()
 		{

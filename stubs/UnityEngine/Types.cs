@@ -108,11 +108,11 @@ namespace UnityEngine
 		Keypad0 = 256, Keypad1 = 257, UpArrow = 273, RightArrow = 275, LeftArrow = 276, Mouse0 = 323
 	}
 
-	public enum WrapMode { Default = 0, Once = 1, Loop = 2 }
+	public enum WrapMode { Default = 0, Loop = 2 }
 	public enum TextAnchor { UpperLeft = 0, UpperRight = 2 }
 	public enum FontStyle { Normal = 0 }
-	public enum Space { World = 0, Self = 1 }
-	public enum ForceMode { Force = 0, Impulse = 1, VelocityChange = 2, Acceleration = 5 }
+	public enum Space { World = 0 }
+	public enum ForceMode { Force = 0 }
 	[Flags]
 	public enum RigidbodyConstraints { None = 0, FreezeRotation = 112 }
 
