@@ -57,6 +57,8 @@ public static class Program
 		if (text != null) line += " text \"" + text.text + "\" colour " + text.color;
 		Animator animator = go.GetComponent<Animator>();
 		if (animator != null) line += " animator [" + animator + "]";
+		string[] sounds = go.GetComponents<AudioSource>().Where(s => s.isPlaying).Select(s => (s.clip ? s.clip.name : "none") + (s.loop ? " (loop)" : "")).ToArray();
+		if (sounds.Length > 0) line += " sounds [" + string.Join(", ", sounds) + "]";
 		return line;
 	}
 }

@@ -248,6 +248,7 @@ public static class Scenes
 		walker.AddComponent<BoxCollider2D>();
 		walker.AddComponent<Deplacement_p1_Component>();
 		Obj("Sol", 0, -1, 0).AddComponent<BoxCollider2D>();
+		Solid("Mur", "Untagged", 0, 5);
 	}
 
 	static void VictoryP1()

@@ -117,6 +117,7 @@ namespace UnityEngine
 		}
 
 		public T GetComponent<T>() { return m_Components.OfType<T>().FirstOrDefault(); }
+		public T[] GetComponents<T>() { return m_Components.OfType<T>().ToArray(); }
 		public Component GetComponent(Type type) { return m_Components.FirstOrDefault(type.IsInstanceOfType); }
 		public Component GetComponent(string type) { return m_Components.FirstOrDefault(c => c.GetType().Name == type); }
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }

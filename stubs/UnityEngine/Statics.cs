@@ -50,10 +50,10 @@ namespace UnityEngine
 		public static int Range(int min, int max) { return max <= min ? min : s_Random.Next(min, max); }
 	}
 
-	/// <summary>Labels drawn this frame; the engine prints a label when the set shown changes.</summary>
+	/// <summary>Labels drawn this frame at their corner; the engine prints a label when it appears or its text changes.</summary>
 	public static class GUI
 	{
-		public static void Label(string text) { Engine.Label(text); }
+		public static void Label(string text, TextAnchor anchor) { Engine.Label(anchor + " \"" + text + "\""); }
 	}
 
 	/// <summary>Preferences kept in memory for the whole run.</summary>

@@ -144,7 +144,10 @@ class AudioPlayer
 
 	public void Play(GameObject[] targets, AudioClip clip, float? volume, bool? loop)
 	{
-		Sources = targets.Where(g => g).Select(g => g.GetComponent<AudioSource>() ?? g.AddComponent<AudioSource>()).ToList();
+		// Its own source on a target, unless another node's sound now plays there, or one that plays nothing,
+		// else a new one: a sound still playing is not cut.
+		Sources = targets.Where(g => g).Select(g => Sources.FirstOrDefault(s => s.gameObject == g && (s.clip == clip || !s.isPlaying))
+			?? g.GetComponents<AudioSource>().FirstOrDefault(s => !s.isPlaying) ?? g.AddComponent<AudioSource>()).ToList();
 		foreach (AudioSource source in Sources)
 		{
 			source.clip = clip;
@@ -220,16 +223,18 @@ public class uScriptAct_PlayMovieOnGameObject : uScriptLogic
 	}
 }
 
-/// <summary>A screen label, drawn from OnGUI while shown; a time above 0 hides it after that many seconds.</summary>
+/// <summary>A screen label at its corner, drawn from OnGUI while shown; a time above 0 hides it after that many seconds.</summary>
 public class uScriptAct_PrintText : uScriptLogic
 {
 	public bool Out { get; private set; }
 	string m_Text;
+	TextAnchor m_Anchor;
 	float m_HideAt;
 
 	public void ShowLabel(string Text, int FontSize, FontStyle FontStyle, Color FontColor, TextAnchor textAnchor, int EdgePadding, float time)
 	{
 		m_Text = Text;
+		m_Anchor = textAnchor;
 		m_HideAt = time > 0 ? Time.time + time : float.MaxValue;
 		Out = true;
 	}
@@ -243,6 +248,6 @@ public class uScriptAct_PrintText : uScriptLogic
 	public void OnGUI()
 	{
 		if (m_Text != null && Time.time >= m_HideAt) m_Text = null;
-		if (m_Text != null) GUI.Label(m_Text);
+		if (m_Text != null) GUI.Label(m_Text, m_Anchor);
 	}
 }

@@ -145,10 +145,11 @@ public class FightTests
 	}
 
 	[Fact]
-	public void TrumpetsThenFightMusicAndFlailWhooshEveryHalfSecond()
+	public void TrumpetsThenFightMusicPlaysOnUnderAFlailWhooshEveryHalfSecond()
 	{
-		string output = Play.Scene(3, "wait 5.1");
+		string output = Play.Scene(3, "wait 5.1;show");
 		Assert.InRange(At(output, "sound musique_trompette plays on uScript"), 0f, 0.05f);
+		Assert.Contains("uScript at (0, 0, 0) sounds [musique_fight (loop)]", output);
 		Assert.InRange(At(output, "sound musique_fight plays on uScript (loop)"), 4f, 4.1f);
 		float[] whoosh = Times(output, "sound bruit_mouvement_fl_o plays on uScript");
 		Assert.Equal(3, whoosh.Length);

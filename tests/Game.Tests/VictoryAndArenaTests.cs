@@ -42,13 +42,14 @@ public class VictoryAndArenaTests
 	}
 
 	[Fact]
-	public void ContactBetweenArenaPlayersScoresOncePerContactAndRespawnsThem()
+	public void ArenaHitScoresForTheOtherPlayerInItsCornerOncePerContactAndRespawnsThem()
 	{
-		string output = Play.Scene(4, "wait 0.04;enter P2_obj P1_obj;wait 0.5;exit P2_obj P1_obj;wait 0.04;enter P2_obj P1_obj;wait 0.04");
+		string output = Play.Scene(4, "wait 0.04;enter P2_obj Mur;wait 0.5;exit P2_obj Mur;wait 0.04;enter P2_obj P1_obj;wait 0.04");
 		Rounds rounds = Play.Find("uScript").GetComponent<Rounds_Component>().ExposedVariables;
-		Assert.Equal(new[] { "label \"0\"", "label \"1\"", "label \"2\"" }, output.Split('\n').Where(l => l.Contains("label")).Select(l => l.Substring(8)));
+		Assert.Equal(new[] { "label UpperLeft \"0\"", "label UpperRight \"0\"", "label UpperLeft \"1\"", "label UpperLeft \"2\"", "label UpperRight \"1\"" },
+			output.Split('\n').Where(l => l.Contains("label")).Select(l => l.Substring(8)));
 		Assert.Equal(2f, rounds.Player1_Score);
-		Assert.Equal(2f, rounds.Player2_Score);
+		Assert.Equal(1f, rounds.Player2_Score);
 		Assert.False(rounds.Dead);
 		Assert.Equal(new Vector3(-4, 0, 0), Play.Find("P1_obj").transform.position);
 		Assert.Equal(new Vector3(4, 0, 0), Play.Find("P2_obj").transform.position);
