@@ -117,7 +117,8 @@ public class Chute2 : uScriptLogic
 
     private void property_constraints_Detox_ScriptEditor_Parameter_constraints_6_Set_Refresh()
     {
-          // When there is no Rigidbody, the write is skipped silently.
+          // When there is no Player2 or no Rigidbody, the write is skipped silently.
+          if (null == property_constraints_Detox_ScriptEditor_Parameter_Instance_6) return;
           UnityEngine.Rigidbody l_UnityEngine_Rigidbody = property_constraints_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<UnityEngine.Rigidbody>( );
           if (null != l_UnityEngine_Rigidbody)
           {
