@@ -101,9 +101,8 @@ public class LIfe_P1 : uScriptLogic {
    System.Int32 logic_uScriptCon_CompareInt_A_34 = (int)0;
    /// <summary>
    /// These are the colour band edges. Below 40 is white (Relay_In_34). From 40 to 69 is orange
-   /// (Relay_In_35, then Relay_In_36 below 70). 100 and above is red (Relay_In_37). Exactly 40 is
-   /// orange and exactly 100 is red. Values from 70 to 99 match no band, so both texts keep the
-   /// colour set on an earlier tick; for example, 85 reached from 60 stays orange.
+   /// (Relay_In_35, then Relay_In_36 below 70). 70 and above is red (Relay_In_37). Exactly 40 is
+   /// orange and exactly 70 is red. Every value matches exactly one band.
    /// </summary>
    System.Int32 logic_uScriptCon_CompareInt_B_34 = (int)40;
    bool logic_uScriptCon_CompareInt_GreaterThan_34 = true;
@@ -132,7 +131,7 @@ public class LIfe_P1 : uScriptLogic {
    bool logic_uScriptCon_CompareInt_LessThan_36 = true;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_37 = new uScriptCon_CompareInt( );
    System.Int32 logic_uScriptCon_CompareInt_A_37 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_37 = (int)100;
+   System.Int32 logic_uScriptCon_CompareInt_B_37 = (int)70;
    bool logic_uScriptCon_CompareInt_GreaterThan_37 = true;
    bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_37 = true;
    bool logic_uScriptCon_CompareInt_EqualTo_37 = true;
