@@ -96,7 +96,7 @@ public class Life_P2 : uScriptLogic
 	UnityEngine.Color logic_uScriptAct_SetColor_TargetColor_21;
 	uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_26 = new uScriptCon_CompareInt( );
 	System.Int32 logic_uScriptCon_CompareInt_A_26 = (int) 0;
-	System.Int32 logic_uScriptCon_CompareInt_B_26 = (int) 100;
+	System.Int32 logic_uScriptCon_CompareInt_B_26 = (int) 70;
 	System.Boolean logic_uScriptCon_CompareInt_GreaterThan_26 = true;
 	System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_26 = true;
 	System.Boolean logic_uScriptCon_CompareInt_EqualTo_26 = true;
@@ -147,8 +147,7 @@ public class Life_P2 : uScriptLogic
 	uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_39 = new uScriptCon_CompareInt( );
 	System.Int32 logic_uScriptCon_CompareInt_A_39;
 	/// <summary>
-	/// The upper bound of the orange band. Values from 70 up to the red threshold of 100 set no
-	/// colour.
+	/// The upper bound of the orange band, where red begins.
 	/// </summary>
 	System.Int32 logic_uScriptCon_CompareInt_B_39 = (int) 70;
 	System.Boolean logic_uScriptCon_CompareInt_GreaterThan_39 = true;
@@ -1117,7 +1116,7 @@ public class Life_P2 : uScriptLogic
 	}
 	
 	/// <summary>
-	/// The bound is inclusive. For example, 100 and 150 both turn red.
+	/// The bound is inclusive. For example, 70 and 150 both turn red.
 	/// </summary>
 	void Relay_In_26()
 	{
@@ -1301,8 +1300,7 @@ public class Life_P2 : uScriptLogic
 	}
 	
 	/// <summary>
-	/// The upper bound is exclusive. For example, 69 turns orange, while 70 takes no branch in any
-	/// chain.
+	/// The upper bound is exclusive. For example, 69 turns orange, while 70 turns red.
 	/// </summary>
 	void Relay_In_39()
 	{
@@ -1351,8 +1349,7 @@ public class Life_P2 : uScriptLogic
 	}
 	
 	/// <summary>
-	/// Sixth OnUpdate chain: the band of 100 and above. From 70 to 99 no chain sets a colour, so
-	/// the number and sign keep whichever colour was set last.
+	/// Sixth OnUpdate chain: the band of 70 and above.
 	/// </summary>
 	void Relay_OnUpdate_42()
 	{

@@ -25,6 +25,13 @@ public class FightTests
 		return "wait 2.1" + string.Concat(Enumerable.Repeat(";enter " + player + " " + flail + ";wait 0.2;exit " + player + " " + flail, n));
 	}
 
+	/// <summary>Plays three hits on this player until the shown damage lands from 70 to 99, as it mostly does.</summary>
+	static void HitsTo70To99(string player, string flail, string text)
+	{
+		do Play.Scene(3, Hits(player, flail, 3));
+		while (int.Parse(Play.Find(text).GetComponent<TextMesh>().text) is < 70 or > 99);
+	}
+
 	static Color Colour(string name)
 	{
 		return Play.Find(name).GetComponent<TextMesh>().color;
@@ -125,6 +132,9 @@ public class FightTests
 		Play.Scene(3, Hits("Player1", "collision_j2", 2));
 		Assert.Equal(Orange, Colour("Lifep1_obj"));
 		Assert.Equal(Orange, Colour("pourcent_j1"));
+		HitsTo70To99("Player1", "collision_j2", "Lifep1_obj");
+		Assert.Equal(Red, Colour("Lifep1_obj"));
+		Assert.Equal(Red, Colour("pourcent_j1"));
 		Play.Scene(3, Hits("Player1", "collision_j2", 5));
 		Assert.Equal(Red, Colour("Lifep1_obj"));
 		Assert.Equal(Red, Colour("pourcent_j1"));
@@ -139,6 +149,9 @@ public class FightTests
 		Play.Scene(3, Hits("Player2", "collision_j1", 2));
 		Assert.Equal(Orange, Colour("Lifep2_obj"));
 		Assert.Equal(Orange, Colour("pourcent_j2"));
+		HitsTo70To99("Player2", "collision_j1", "Lifep2_obj");
+		Assert.Equal(Red, Colour("Lifep2_obj"));
+		Assert.Equal(Red, Colour("pourcent_j2"));
 		Play.Scene(3, Hits("Player2", "collision_j1", 5));
 		Assert.Equal(Red, Colour("Lifep2_obj"));
 		Assert.Equal(Red, Colour("pourcent_j2"));
