@@ -844,7 +844,7 @@ private void UnregisterEventListeners()
    {
       // The post-increment compares the old count. Entries 0 to 999 in one chain pass, and the
       // 1001st logs the error and ends the chain without running the node.
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Set String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -907,7 +907,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_11()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Set Color.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -923,7 +923,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_14()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Set Color.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -960,7 +960,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_16()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Set Color.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -976,7 +976,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_17()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Set Color.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -992,7 +992,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_20()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Set Color.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -1017,7 +1017,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_22()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Set Color.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -1083,7 +1083,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_28()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Set Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -1104,7 +1104,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_29()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Int To String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -1133,7 +1133,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_34()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -1155,7 +1155,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_35()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -1177,7 +1177,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_36()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
@@ -1202,7 +1202,7 @@ private void UnregisterEventListeners()
    
    private void Relay_In_37()
    {
-      if( 1000 <= relayCallCount++)  
+      if( MaxRelayCallCount <= relayCallCount++)  
       {
         uScriptDebug.Log("Possible infinite loop detected in uScript LIfe_P1.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error); 
         return ;
