@@ -14,10 +14,10 @@ public partial class Choice : uScriptLogic
    {
       // The component is looked up on every call rather than cached, so a renderer added or
       // removed later is seen at once.
-      UnityEngine.SpriteRenderer typedVar = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       // This returns null when Flag_G has no SpriteRenderer. Callers cannot tell that case apart
       // from a renderer with no sprite.
@@ -29,61 +29,61 @@ public partial class Choice : uScriptLogic
    /// </summary>
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_200_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_200;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_200;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_204_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_204_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_204;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_204;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_208_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_208_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_208;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_208;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_212_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_212_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_212;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_212;
       }
    }
    /// <summary>
@@ -92,70 +92,70 @@ public partial class Choice : uScriptLogic
    /// </summary>
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_216_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_216_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_216;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_216;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_218_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_218_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_218;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_218;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_224_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_224_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_224;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_224;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_228_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_228_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_G2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_228;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_228;
       }
    }
    /// <summary>
@@ -164,138 +164,138 @@ public partial class Choice : uScriptLogic
    /// </summary>
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_233_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_233_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_233;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_233;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_235_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_235_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_235;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_235;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_238_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_238_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_238;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_238;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_241_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_241_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_241;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_241;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_244_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_244_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_244;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_244;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_245_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_245_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_245;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_245;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_247_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_247_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D2.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_247;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_247;
       }
    }
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_252_Get_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return typedVar.sprite;
+         return component.sprite;
       }
       return null;
    }
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_252_Set_Refresh()
    {
-      UnityEngine.SpriteRenderer typedVar = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != typedVar)
+      UnityEngine.SpriteRenderer component = Flag_D.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         typedVar.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_252;
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_252;
       }
    }
    /// <summary>
@@ -304,10 +304,10 @@ public partial class Choice : uScriptLogic
    /// </summary>
    private string property_text_Detox_ScriptEditor_Parameter_text_279_Get_Refresh()
    {
-      UnityEngine.TextMesh typedVar = Obj_decompte.GetComponent<UnityEngine.TextMesh>();
-      if (null != typedVar)
+      UnityEngine.TextMesh component = Obj_decompte.GetComponent<UnityEngine.TextMesh>();
+      if (null != component)
       {
-         return typedVar.text;
+         return component.text;
       }
       return string.Empty;
    }
@@ -317,10 +317,10 @@ public partial class Choice : uScriptLogic
    /// </summary>
    private void property_text_Detox_ScriptEditor_Parameter_text_279_Set_Refresh()
    {
-      UnityEngine.TextMesh typedVar = Obj_decompte.GetComponent<UnityEngine.TextMesh>();
-      if (null != typedVar)
+      UnityEngine.TextMesh component = Obj_decompte.GetComponent<UnityEngine.TextMesh>();
+      if (null != component)
       {
-         typedVar.text = property_text_Detox_ScriptEditor_Parameter_text_279;
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_279;
       }
    }
    private void SyncUnityHooks()
@@ -383,20 +383,20 @@ public partial class Choice : uScriptLogic
          Position_p1_previous = Position_p1;
           if(null != Position_p1)
           {
-              uScript_Trigger typedVar = Position_p1.GetComponent<uScript_Trigger>();
-              if(null == typedVar)
+              uScript_Trigger component = Position_p1.GetComponent<uScript_Trigger>();
+              if(null == component)
               {
                   // A zone without a uScript_Trigger gets one added here, so the enter, exit and
                   // stay handlers can always be attached to any non-null zone.
-                  typedVar = Position_p1.AddComponent<uScript_Trigger>();
+                  component = Position_p1.AddComponent<uScript_Trigger>();
               }
               // This check also covers the case where AddComponent fails and hands back null; no
               // handlers are attached then.
-              if(null != typedVar)
+              if(null != component)
               {
-                  typedVar.OnEnterTrigger += Instance_OnEnterTrigger_138;
-                  typedVar.OnExitTrigger += Instance_OnExitTrigger_138;
-                  typedVar.WhileInsideTrigger += Instance_WhileInsideTrigger_138;
+                  component.OnEnterTrigger += Instance_OnEnterTrigger_138;
+                  component.OnExitTrigger += Instance_OnExitTrigger_138;
+                  component.WhileInsideTrigger += Instance_WhileInsideTrigger_138;
               }
           }
       }
@@ -423,16 +423,16 @@ public partial class Choice : uScriptLogic
          Position_p2_previous = Position_p2;
           if(null != Position_p2)
           {
-              uScript_Trigger typedVar = Position_p2.GetComponent<uScript_Trigger>();
-              if(null == typedVar)
+              uScript_Trigger component = Position_p2.GetComponent<uScript_Trigger>();
+              if(null == component)
               {
-                  typedVar = Position_p2.AddComponent<uScript_Trigger>();
+                  component = Position_p2.AddComponent<uScript_Trigger>();
               }
-              if(null != typedVar)
+              if(null != component)
               {
-                  typedVar.OnEnterTrigger += Instance_OnEnterTrigger_178;
-                  typedVar.OnExitTrigger += Instance_OnExitTrigger_178;
-                  typedVar.WhileInsideTrigger += Instance_WhileInsideTrigger_178;
+                  component.OnEnterTrigger += Instance_OnEnterTrigger_178;
+                  component.OnExitTrigger += Instance_OnExitTrigger_178;
+                  component.WhileInsideTrigger += Instance_WhileInsideTrigger_178;
               }
           }
       }
@@ -543,16 +543,16 @@ public partial class Choice : uScriptLogic
          Position_p1_previous = Position_p1;
           if(null != Position_p1)
           {
-              uScript_Trigger typedVar = Position_p1.GetComponent<uScript_Trigger>();
-              if(null == typedVar)
+              uScript_Trigger component = Position_p1.GetComponent<uScript_Trigger>();
+              if(null == component)
               {
-                  typedVar = Position_p1.AddComponent<uScript_Trigger>();
+                  component = Position_p1.AddComponent<uScript_Trigger>();
               }
-              if(null != typedVar)
+              if(null != component)
               {
-                  typedVar.OnEnterTrigger += Instance_OnEnterTrigger_138;
-                  typedVar.OnExitTrigger += Instance_OnExitTrigger_138;
-                  typedVar.WhileInsideTrigger += Instance_WhileInsideTrigger_138;
+                  component.OnEnterTrigger += Instance_OnEnterTrigger_138;
+                  component.OnExitTrigger += Instance_OnExitTrigger_138;
+                  component.WhileInsideTrigger += Instance_WhileInsideTrigger_138;
               }
           }
       }
@@ -580,16 +580,16 @@ public partial class Choice : uScriptLogic
          Position_p2_previous = Position_p2;
           if(null != Position_p2)
           {
-              uScript_Trigger typedVar = Position_p2.GetComponent<uScript_Trigger>();
-              if(null == typedVar)
+              uScript_Trigger component = Position_p2.GetComponent<uScript_Trigger>();
+              if(null == component)
               {
-                  typedVar = Position_p2.AddComponent<uScript_Trigger>();
+                  component = Position_p2.AddComponent<uScript_Trigger>();
               }
-              if(null != typedVar)
+              if(null != component)
               {
-                  typedVar.OnEnterTrigger += Instance_OnEnterTrigger_178;
-                  typedVar.OnExitTrigger += Instance_OnExitTrigger_178;
-                  typedVar.WhileInsideTrigger += Instance_WhileInsideTrigger_178;
+                  component.OnEnterTrigger += Instance_OnEnterTrigger_178;
+                  component.OnExitTrigger += Instance_OnExitTrigger_178;
+                  component.WhileInsideTrigger += Instance_WhileInsideTrigger_178;
               }
           }
       }

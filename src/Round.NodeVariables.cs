@@ -364,10 +364,10 @@ public partial class Round : uScriptLogic
     /// </summary>
     private string property_text_Detox_ScriptEditor_Parameter_text_67_Get_Refresh( )
     {
-        TextMesh methodInstance = score_j1.GetComponent< UnityEngine.TextMesh >( );
-        if ( null != methodInstance )
+        TextMesh component = score_j1.GetComponent< UnityEngine.TextMesh >( );
+        if ( null != component )
         {
-            return methodInstance.text;
+            return component.text;
         }
         return string.Empty;
     }
@@ -377,10 +377,10 @@ public partial class Round : uScriptLogic
     /// </summary>
     private void property_text_Detox_ScriptEditor_Parameter_text_67_Set_Refresh( )
     {
-        TextMesh methodInstance = score_j1.GetComponent< UnityEngine.TextMesh >( );
-        if ( null != methodInstance )
+        TextMesh component = score_j1.GetComponent< UnityEngine.TextMesh >( );
+        if ( null != component )
         {
-            methodInstance.text = property_text_Detox_ScriptEditor_Parameter_text_67 ;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_67 ;
         }
     }
     private string property_text_Detox_ScriptEditor_Parameter_text_70 = string.Empty;
@@ -389,10 +389,10 @@ public partial class Round : uScriptLogic
     /// </summary>
     private string property_text_Detox_ScriptEditor_Parameter_text_70_Get_Refresh( )
     {
-        TextMesh methodInstance = score_j2.GetComponent< UnityEngine.TextMesh >( );
-        if ( null != methodInstance )
+        TextMesh component = score_j2.GetComponent< UnityEngine.TextMesh >( );
+        if ( null != component )
         {
-            return methodInstance.text;
+            return component.text;
         }
         return string.Empty;
     }
@@ -402,10 +402,10 @@ public partial class Round : uScriptLogic
     /// </summary>
     private void property_text_Detox_ScriptEditor_Parameter_text_70_Set_Refresh( )
     {
-        TextMesh methodInstance = score_j2.GetComponent< UnityEngine.TextMesh >( );
-        if ( null != methodInstance )
+        TextMesh component = score_j2.GetComponent< UnityEngine.TextMesh >( );
+        if ( null != component )
         {
-            methodInstance.text = property_text_Detox_ScriptEditor_Parameter_text_70 ;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_70 ;
         }
     }
     private string property_text_Detox_ScriptEditor_Parameter_text_80 = string.Empty;
@@ -415,10 +415,10 @@ public partial class Round : uScriptLogic
     /// </summary>
     private string property_text_Detox_ScriptEditor_Parameter_text_80_Get_Refresh( )
     {
-        TextMesh methodInstance = nombre_manche_go.GetComponent< UnityEngine.TextMesh >( );
-        if ( null != methodInstance )
+        TextMesh component = nombre_manche_go.GetComponent< UnityEngine.TextMesh >( );
+        if ( null != component )
         {
-            return methodInstance.text;
+            return component.text;
         }
         return string.Empty;
     }
@@ -427,10 +427,10 @@ public partial class Round : uScriptLogic
     /// </summary>
     private void property_text_Detox_ScriptEditor_Parameter_text_80_Set_Refresh( )
     {
-        TextMesh methodInstance = nombre_manche_go.GetComponent< UnityEngine.TextMesh >( );
-        if ( null != methodInstance )
+        TextMesh component = nombre_manche_go.GetComponent< UnityEngine.TextMesh >( );
+        if ( null != component )
         {
-            methodInstance.text = property_text_Detox_ScriptEditor_Parameter_text_80 ;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_80 ;
         }
     }
     /// <summary>
@@ -439,10 +439,10 @@ public partial class Round : uScriptLogic
     /// </summary>
     private bool property_enabled_Detox_ScriptEditor_Parameter_enabled_116_Get_Refresh( )
     {
-        BoxCollider methodInstance = player_1.GetComponent< UnityEngine.BoxCollider >( );
-        if ( null != methodInstance )
+        BoxCollider component = player_1.GetComponent< UnityEngine.BoxCollider >( );
+        if ( null != component )
         {
-            return methodInstance.enabled;
+            return component.enabled;
         }
         return false;
     }
@@ -452,10 +452,10 @@ public partial class Round : uScriptLogic
     /// </summary>
     private void property_enabled_Detox_ScriptEditor_Parameter_enabled_116_Set_Refresh( )
     {
-        BoxCollider methodInstance = player_1.GetComponent< UnityEngine.BoxCollider >( );
-        if ( null != methodInstance )
+        BoxCollider component = player_1.GetComponent< UnityEngine.BoxCollider >( );
+        if ( null != component )
         {
-            methodInstance.enabled = property_enabled_Detox_ScriptEditor_Parameter_enabled_116 ;
+            component.enabled = property_enabled_Detox_ScriptEditor_Parameter_enabled_116 ;
         }
     }
     /// <summary>
@@ -463,10 +463,10 @@ public partial class Round : uScriptLogic
     /// </summary>
     private bool property_enabled_Detox_ScriptEditor_Parameter_enabled_119_Get_Refresh( )
     {
-        BoxCollider methodInstance = player_2.GetComponent< UnityEngine.BoxCollider >( );
-        if ( null != methodInstance )
+        BoxCollider component = player_2.GetComponent< UnityEngine.BoxCollider >( );
+        if ( null != component )
         {
-            return methodInstance.enabled;
+            return component.enabled;
         }
         return false;
     }
@@ -475,10 +475,10 @@ public partial class Round : uScriptLogic
     /// </summary>
     private void property_enabled_Detox_ScriptEditor_Parameter_enabled_119_Set_Refresh( )
     {
-        BoxCollider methodInstance = player_2.GetComponent< UnityEngine.BoxCollider >( );
-        if ( null != methodInstance )
+        BoxCollider component = player_2.GetComponent< UnityEngine.BoxCollider >( );
+        if ( null != component )
         {
-            methodInstance.enabled = property_enabled_Detox_ScriptEditor_Parameter_enabled_119 ;
+            component.enabled = property_enabled_Detox_ScriptEditor_Parameter_enabled_119 ;
         }
     }
 }

@@ -10,10 +10,10 @@ public partial class change_rotation : uScriptLogic
    /// </summary>
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_240_Get_Refresh ()
    {
-      UnityEngine.SpriteRenderer varSprite = manche_j1.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != varSprite)
+      UnityEngine.SpriteRenderer component = manche_j1.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return varSprite.sprite;
+         return component.sprite;
       }
       return null;
    }
@@ -24,10 +24,10 @@ public partial class change_rotation : uScriptLogic
    /// </summary>
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_240_Set_Refresh ()
    {
-      UnityEngine.SpriteRenderer varSprite = manche_j1.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != varSprite)
+      UnityEngine.SpriteRenderer component = manche_j1.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         varSprite.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_240; 
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_240; 
       }
    }
    /// <summary>
@@ -36,10 +36,10 @@ public partial class change_rotation : uScriptLogic
    /// </summary>
    private UnityEngine.Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_244_Get_Refresh ()
    {
-      UnityEngine.SpriteRenderer varSprite = manche_j1.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != varSprite)
+      UnityEngine.SpriteRenderer component = manche_j1.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         return varSprite.sprite;
+         return component.sprite;
       }
       return null;
    }
@@ -49,10 +49,10 @@ public partial class change_rotation : uScriptLogic
    /// </summary>
    private void property_sprite_Detox_ScriptEditor_Parameter_sprite_244_Set_Refresh ()
    {
-      UnityEngine.SpriteRenderer varSprite = manche_j1.GetComponent<UnityEngine.SpriteRenderer>();
-      if (null != varSprite)
+      UnityEngine.SpriteRenderer component = manche_j1.GetComponent<UnityEngine.SpriteRenderer>();
+      if (null != component)
       {
-         varSprite.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_244; 
+         component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_244; 
       }
    }
    /// <summary>

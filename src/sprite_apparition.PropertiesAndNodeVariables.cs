@@ -14,9 +14,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_9_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = casque_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = casque_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -28,9 +28,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_9_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = casque_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_9;
+			SpriteRenderer component = casque_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_9;
 		}
 	}
 	/// <summary>
@@ -40,9 +40,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_10_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = col_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = col_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -53,9 +53,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_10_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = col_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_10;
+			SpriteRenderer component = col_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_10;
 		}
 	}
 	/// <summary>
@@ -65,9 +65,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_12_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasback_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = brasback_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -77,9 +77,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_12_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasback_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_12;
+			SpriteRenderer component = brasback_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_12;
 		}
 	}
 	/// <summary>
@@ -89,9 +89,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_14_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasfond_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = brasfond_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -101,9 +101,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_14_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasfond_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_14;
+			SpriteRenderer component = brasfond_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_14;
 		}
 	}
 	/// <summary>
@@ -113,9 +113,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_16_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = torse.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = torse.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -125,9 +125,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_16_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = torse.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_16;
+			SpriteRenderer component = torse.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_16;
 		}
 	}
 	/// <summary>
@@ -137,9 +137,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_31_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasfond_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = brasfond_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -150,9 +150,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_31_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasfond_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_31;
+			SpriteRenderer component = brasfond_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_31;
 		}
 	}
 	/// <summary>
@@ -162,9 +162,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_36_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = torse.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = torse.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -175,9 +175,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_36_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = torse.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_36;
+			SpriteRenderer component = torse.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_36;
 		}
 	}
 	/// <summary>
@@ -187,9 +187,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_37_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = casque_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = casque_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -199,9 +199,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_37_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = casque_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_37;
+			SpriteRenderer component = casque_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_37;
 		}
 	}
 	/// <summary>
@@ -211,9 +211,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_38_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasback_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = brasback_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -223,9 +223,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_38_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasback_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_38;
+			SpriteRenderer component = brasback_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_38;
 		}
 	}
 	/// <summary>
@@ -234,9 +234,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_41_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = col_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = col_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -246,9 +246,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_41_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = col_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_41;
+			SpriteRenderer component = col_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_41;
 		}
 	}
 	/// <summary>
@@ -257,9 +257,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_49_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = col_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = col_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -269,9 +269,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_49_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = col_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_49;
+			SpriteRenderer component = col_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_49;
 		}
 	}
 	/// <summary>
@@ -280,9 +280,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_50_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = casque_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = casque_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -292,9 +292,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_50_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = casque_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_50;
+			SpriteRenderer component = casque_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_50;
 		}
 	}
 	/// <summary>
@@ -303,9 +303,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_54_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasfond_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = brasfond_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -315,9 +315,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_54_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasfond_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_54;
+			SpriteRenderer component = brasfond_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_54;
 		}
 	}
 	/// <summary>
@@ -326,9 +326,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_68_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = torse.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = torse.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -339,9 +339,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_68_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = torse.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_68;
+			SpriteRenderer component = torse.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_68;
 		}
 	}
 	/// <summary>
@@ -350,9 +350,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_70_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasback_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = brasback_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -362,9 +362,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_70_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasback_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_70;
+			SpriteRenderer component = brasback_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_70;
 		}
 	}
 	/// <summary>
@@ -373,9 +373,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_76_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasfond_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = brasfond_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}
@@ -385,9 +385,9 @@ public partial class sprite_apparition : uScriptLogic
 	private void property_sprite_Detox_ScriptEditor_Parameter_sprite_76_Set_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = brasfond_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				gameObjectResult.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_76;
+			SpriteRenderer component = brasfond_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_76;
 		}
 	}
 	/// <summary>
@@ -396,9 +396,9 @@ public partial class sprite_apparition : uScriptLogic
 	private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_77_Get_Refresh()
 	{
 		{
-			SpriteRenderer gameObjectResult = col_j1.GetComponent<SpriteRenderer>();
-			if (null != gameObjectResult)
-				return gameObjectResult.sprite;
+			SpriteRenderer component = col_j1.GetComponent<SpriteRenderer>();
+			if (null != component)
+				return component.sprite;
 		}
 		return null;
 	}

@@ -15,12 +15,12 @@ public partial class sprite_apparition : uScriptLogic
         {
             // The component is looked up on every call rather than stored in a field. This means a
             // renderer added or removed at runtime is picked up on the next refresh.
-            SpriteRenderer cache = col_j1.GetComponent<SpriteRenderer>();
+            SpriteRenderer component = col_j1.GetComponent<SpriteRenderer>();
             // Written as null on the left so a mistyped = would not compile as an assignment.
             // Unity's overloaded comparison also treats a destroyed component as null here.
-            if (null != cache)
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_77;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_77;
             }
         }
     }
@@ -32,10 +32,10 @@ public partial class sprite_apparition : uScriptLogic
     {
         {
             // Looked up again on each call. A missing renderer is treated as having no sprite.
-            SpriteRenderer cache = casque_j1.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = casque_j1.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         // Reached only when no SpriteRenderer is attached. Null here tells callers that there is
@@ -48,12 +48,12 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_81_Set_Refresh()
     {
         {
-            SpriteRenderer cache = casque_j1.GetComponent<SpriteRenderer>();
+            SpriteRenderer component = casque_j1.GetComponent<SpriteRenderer>();
             // The write only goes ahead when a renderer exists. Otherwise the assignment is
             // dropped.
-            if (null != cache)
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_81;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_81;
             }
         }
     }
@@ -65,10 +65,10 @@ public partial class sprite_apparition : uScriptLogic
     {
         {
             // Looked up per call, the same way as the other accessors.
-            SpriteRenderer cache = brasback_j1.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasback_j1.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         // Reached when brasback_j1 has no SpriteRenderer.
@@ -77,11 +77,11 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_87_Set_Refresh()
     {
         {
-            SpriteRenderer cache = brasback_j1.GetComponent<SpriteRenderer>();
+            SpriteRenderer component = brasback_j1.GetComponent<SpriteRenderer>();
             // No renderer means no visible change. The parameter value is left untouched.
-            if (null != cache)
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_87;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_87;
             }
         }
     }
@@ -93,10 +93,10 @@ public partial class sprite_apparition : uScriptLogic
     {
         {
             // Looked up per call. A missing renderer yields null, not an exception.
-            SpriteRenderer cache = torse.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = torse.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         // Reached when torse has no SpriteRenderer.
@@ -105,11 +105,11 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_93_Set_Refresh()
     {
         {
-            SpriteRenderer cache = torse.GetComponent<SpriteRenderer>();
+            SpriteRenderer component = torse.GetComponent<SpriteRenderer>();
             // The same guard as the other setters. A missing renderer leaves the torso unchanged.
-            if (null != cache)
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_93;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_93;
             }
         }
     }
@@ -121,10 +121,10 @@ public partial class sprite_apparition : uScriptLogic
     {
         {
             // A fresh lookup each call. The result is shared by every casque_j2 parameter.
-            SpriteRenderer cache = casque_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = casque_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         // Reached when casque_j2 has no SpriteRenderer.
@@ -133,10 +133,10 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_98_Set_Refresh()
     {
         {
-            SpriteRenderer cache = casque_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = casque_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_98;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_98;
             }
         }
     }
@@ -147,10 +147,10 @@ public partial class sprite_apparition : uScriptLogic
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_112_Get_Refresh()
     {
         {
-            SpriteRenderer cache = brasfond_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasfond_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         // Reached when brasfond_j2 has no SpriteRenderer.
@@ -159,10 +159,10 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_112_Set_Refresh()
     {
         {
-            SpriteRenderer cache = brasfond_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasfond_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_112;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_112;
             }
         }
     }
@@ -170,10 +170,10 @@ public partial class sprite_apparition : uScriptLogic
     {
         {
             // The same object as parameter 98's getter. Both read one renderer.
-            SpriteRenderer cache = casque_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = casque_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -181,20 +181,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_114_Set_Refresh()
     {
         {
-            SpriteRenderer cache = casque_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = casque_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_114;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_114;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_116_Get_Refresh()
     {
         {
-            SpriteRenderer cache = brasfond_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasfond_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -202,10 +202,10 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_116_Set_Refresh()
     {
         {
-            SpriteRenderer cache = brasfond_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasfond_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_116;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_116;
             }
         }
     }
@@ -213,10 +213,10 @@ public partial class sprite_apparition : uScriptLogic
     {
         {
             // The same object as parameters 98 and 114. Both read one renderer.
-            SpriteRenderer cache = casque_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = casque_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -224,10 +224,10 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_121_Set_Refresh()
     {
         {
-            SpriteRenderer cache = casque_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = casque_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_121;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_121;
             }
         }
     }
@@ -238,10 +238,10 @@ public partial class sprite_apparition : uScriptLogic
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_125_Get_Refresh()
     {
         {
-            SpriteRenderer cache = col_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = col_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         // Reached when col_j2 has no SpriteRenderer.
@@ -250,10 +250,10 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_125_Set_Refresh()
     {
         {
-            SpriteRenderer cache = col_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = col_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_125;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_125;
             }
         }
     }
@@ -261,10 +261,10 @@ public partial class sprite_apparition : uScriptLogic
     {
         {
             // The same object as the other casque_j2 accessors. Both read one renderer.
-            SpriteRenderer cache = casque_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = casque_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -272,20 +272,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_126_Set_Refresh()
     {
         {
-            SpriteRenderer cache = casque_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = casque_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_126;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_126;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_131_Get_Refresh()
     {
         {
-            SpriteRenderer cache = col_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = col_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -293,20 +293,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_131_Set_Refresh()
     {
         {
-            SpriteRenderer cache = col_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = col_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_131;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_131;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_141_Get_Refresh()
     {
         {
-            SpriteRenderer cache = brasfond_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasfond_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -314,20 +314,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_141_Set_Refresh()
     {
         {
-            SpriteRenderer cache = brasfond_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasfond_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_141;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_141;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_142_Get_Refresh()
     {
         {
-            SpriteRenderer cache = brasfond_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasfond_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -335,10 +335,10 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_142_Set_Refresh()
     {
         {
-            SpriteRenderer cache = brasfond_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasfond_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_142;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_142;
             }
         }
     }
@@ -349,10 +349,10 @@ public partial class sprite_apparition : uScriptLogic
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_145_Get_Refresh()
     {
         {
-            SpriteRenderer cache = brasback_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasback_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         // Reached when brasback_j2 has no SpriteRenderer.
@@ -361,20 +361,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_145_Set_Refresh()
     {
         {
-            SpriteRenderer cache = brasback_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasback_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_145;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_145;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_158_Get_Refresh()
     {
         {
-            SpriteRenderer cache = col_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = col_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -382,20 +382,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_158_Set_Refresh()
     {
         {
-            SpriteRenderer cache = col_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = col_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_158;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_158;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_165_Get_Refresh()
     {
         {
-            SpriteRenderer cache = brasback_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasback_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -403,10 +403,10 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_165_Set_Refresh()
     {
         {
-            SpriteRenderer cache = brasback_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasback_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_165;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_165;
             }
         }
     }
@@ -417,10 +417,10 @@ public partial class sprite_apparition : uScriptLogic
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_171_Get_Refresh()
     {
         {
-            SpriteRenderer cache = torse_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = torse_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         // Reached when torse_j2 has no SpriteRenderer.
@@ -429,20 +429,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_171_Set_Refresh()
     {
         {
-            SpriteRenderer cache = torse_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = torse_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_171;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_171;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_172_Get_Refresh()
     {
         {
-            SpriteRenderer cache = torse_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = torse_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -450,20 +450,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_172_Set_Refresh()
     {
         {
-            SpriteRenderer cache = torse_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = torse_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_172;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_172;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_177_Get_Refresh()
     {
         {
-            SpriteRenderer cache = brasback_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasback_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -471,20 +471,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_177_Set_Refresh()
     {
         {
-            SpriteRenderer cache = brasback_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasback_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_177;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_177;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_178_Get_Refresh()
     {
         {
-            SpriteRenderer cache = torse_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = torse_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -492,20 +492,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_178_Set_Refresh()
     {
         {
-            SpriteRenderer cache = torse_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = torse_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_178;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_178;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_180_Get_Refresh()
     {
         {
-            SpriteRenderer cache = brasback_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasback_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -513,20 +513,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_180_Set_Refresh()
     {
         {
-            SpriteRenderer cache = brasback_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = brasback_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_180;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_180;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_181_Get_Refresh()
     {
         {
-            SpriteRenderer cache = col_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = col_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -534,20 +534,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_181_Set_Refresh()
     {
         {
-            SpriteRenderer cache = col_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = col_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_181;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_181;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_183_Get_Refresh()
     {
         {
-            SpriteRenderer cache = torse_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = torse_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -555,10 +555,10 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_183_Set_Refresh()
     {
         {
-            SpriteRenderer cache = torse_j2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = torse_j2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_183;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_183;
             }
         }
     }
@@ -571,10 +571,10 @@ public partial class sprite_apparition : uScriptLogic
         {
             // All portrait_J1 getters read this one renderer. Their results are always equal at
             // any given moment.
-            SpriteRenderer cache = portrait_J1.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J1.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         // Reached when portrait_J1 has no SpriteRenderer.
@@ -583,20 +583,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_195_Set_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J1.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J1.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_195;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_195;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_199_Get_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J1.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J1.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -604,20 +604,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_199_Set_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J1.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J1.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_199;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_199;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_201_Get_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J1.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J1.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -625,20 +625,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_201_Set_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J1.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J1.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_201;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_201;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_206_Get_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J1.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J1.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -646,10 +646,10 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_206_Set_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J1.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J1.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_206;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_206;
             }
         }
     }
@@ -662,10 +662,10 @@ public partial class sprite_apparition : uScriptLogic
         {
             // All portrait_J2 getters read this one renderer. Their results are always equal at
             // any given moment.
-            SpriteRenderer cache = portrait_J2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         // Reached when portrait_J2 has no SpriteRenderer.
@@ -674,20 +674,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_209_Set_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_209;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_209;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_215_Get_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -695,20 +695,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_215_Set_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_215;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_215;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_218_Get_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -716,20 +716,20 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_218_Set_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_218;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_218;
             }
         }
     }
     private Sprite property_sprite_Detox_ScriptEditor_Parameter_sprite_222_Get_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                return cache.sprite;
+                return component.sprite;
             }
         }
         return null;
@@ -737,10 +737,10 @@ public partial class sprite_apparition : uScriptLogic
     private void property_sprite_Detox_ScriptEditor_Parameter_sprite_222_Set_Refresh()
     {
         {
-            SpriteRenderer cache = portrait_J2.GetComponent<SpriteRenderer>();
-            if (null != cache)
+            SpriteRenderer component = portrait_J2.GetComponent<SpriteRenderer>();
+            if (null != component)
             {
-                cache.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_222;
+                component.sprite = property_sprite_Detox_ScriptEditor_Parameter_sprite_222;
             }
         }
     }
