@@ -12,17 +12,13 @@ public partial class sprite_apparition : uScriptLogic
 
 	void Relay_In_208()
 	{
-		int num;
-		// This is a post-increment. num holds the count before this call, so the node runs while
-		// fewer than 1000 relays have already fired, and the thousandth and later calls only log a
-		// warning. The counter is shared by every relay, so the limit counts all nodes together,
-		// not this one alone.
-		relayCallCount = (num = relayCallCount) + 1;
-
-		// The limit of 1000 is the Maximum Node Recursion preference baked in at generation, which
+		// This is a post-increment, so the node runs while fewer than MaxRelayCallCount relays
+		// have already fired, and later calls only log a warning. The counter is shared by every
+		// relay, so the limit counts all nodes together, not this one alone.
+		// MaxRelayCallCount is the Maximum Node Recursion preference baked in at generation, which
 		// the warning below refers to. Raising it means changing the preference and regenerating,
 		// since an edit here would be overwritten.
-		if (num < 1000)
+		if (relayCallCount++ < MaxRelayCallCount)
 		{
 			// The same delegate is handed over so that, after a pause, resuming re-enters this
 			// relay from the top. That second entry counts against the relay limit again.
@@ -58,11 +54,9 @@ public partial class sprite_apparition : uScriptLogic
 	/// </summary>
 	void Relay_In_213()
 	{
-		int num;
-		relayCallCount = (num = relayCallCount) + 1;
 		// The counter is shared with every other relay, so earlier nodes in the same run count
 		// against this node's limit.
-		if (num < 1000)
+		if (relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("ef8ba0e7-ed6d-4e1e-abc0-e63d814e15db", "Set_Sprite", new ContinueExecution(Relay_In_213)))
 			{
@@ -92,9 +86,7 @@ public partial class sprite_apparition : uScriptLogic
 	/// </summary>
 	void Relay_In_216()
 	{
-		int num;
-		relayCallCount = (num = relayCallCount) + 1;
-		if (num < 1000)
+		if (relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("2d30f07f-861c-4ad1-adfb-856956211ad3", "Set_Sprite", new ContinueExecution(Relay_In_216)))
 			{
@@ -123,9 +115,7 @@ public partial class sprite_apparition : uScriptLogic
 	/// </summary>
 	void Relay_In_223()
 	{
-		int num;
-		relayCallCount = (num = relayCallCount) + 1;
-		if (num < 1000)
+		if (relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("6b280eb2-9d0d-4260-88d2-6f64f66e16b8", "Set_Sprite", new ContinueExecution(Relay_In_223)))
 			{
