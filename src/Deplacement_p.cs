@@ -482,10 +482,10 @@ public class Deplacement_p : uScriptLogic
          if(CheckDebugBreak("8d4d11ff-9efc-4efa-9fe3-53d2a6626bfc", "Add_Float", new Deplacement_p.ContinueExecution(Relay_In_4)) ) return;
          {
             System.Collections.Generic.List<System.Single> list_0 = new System.Collections.Generic.List< System.Single >{};
-            ((System.Collections.Generic.List< System.Single >)(list_0)).Add((System.Single)(System.Single)X_p1);
+            ((System.Collections.Generic.List< System.Single >)(list_0)).Add((System.Single)X_p1);
             logic_uScriptAct_AddFloat_A_4 = ((System.Collections.Generic.List< System.Single >)(list_0)).ToArray();
             System.Collections.Generic.List<System.Single> list_1 = new System.Collections.Generic.List< System.Single >{};
-            ((System.Collections.Generic.List< System.Single >)(list_1)).Add((System.Single)(System.Single)Droite);
+            ((System.Collections.Generic.List< System.Single >)(list_1)).Add((System.Single)Droite);
             logic_uScriptAct_AddFloat_B_4 = ((System.Collections.Generic.List< System.Single >)(list_1)).ToArray();
             logic_uScriptAct_AddFloat_uScriptAct_AddFloat_4.In(logic_uScriptAct_AddFloat_A_4, logic_uScriptAct_AddFloat_B_4, out logic_uScriptAct_AddFloat_FloatResult_4, out logic_uScriptAct_AddFloat_IntResult_4);
             // Written back before Relay_In_14 runs, because that step reads X_p1 as the new X
@@ -710,10 +710,10 @@ public class Deplacement_p : uScriptLogic
          if(CheckDebugBreak("062951a3-441b-4943-a9ef-3dbccd787e03", "Add_Float", new Deplacement_p.ContinueExecution(Relay_In_20)) ) return;
          {
             System.Collections.Generic.List<System.Single> list_0 = new System.Collections.Generic.List< System.Single >{};
-            ((System.Collections.Generic.List< System.Single >)(list_0)).Add((System.Single)(System.Single)X_p1);
+            ((System.Collections.Generic.List< System.Single >)(list_0)).Add((System.Single)X_p1);
             logic_uScriptAct_AddFloat_A_20 = ((System.Collections.Generic.List< System.Single >)(list_0)).ToArray();
             System.Collections.Generic.List<System.Single> list_1 = new System.Collections.Generic.List< System.Single >{};
-            ((System.Collections.Generic.List< System.Single >)(list_1)).Add((System.Single)(System.Single)Gauche);
+            ((System.Collections.Generic.List< System.Single >)(list_1)).Add((System.Single)Gauche);
             logic_uScriptAct_AddFloat_B_20 = ((System.Collections.Generic.List< System.Single >)(list_1)).ToArray();
             logic_uScriptAct_AddFloat_uScriptAct_AddFloat_20.In(logic_uScriptAct_AddFloat_A_20, logic_uScriptAct_AddFloat_B_20, out logic_uScriptAct_AddFloat_FloatResult_20, out logic_uScriptAct_AddFloat_IntResult_20);
             X_p1 = (System.Single)logic_uScriptAct_AddFloat_FloatResult_20;
