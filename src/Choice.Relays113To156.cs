@@ -18,11 +18,11 @@ public partial class Choice : uScriptLogic
     private void Relay_In_113()
     {
         bool test;
-        int RelayTemp;
+        int previousCallCount;
         // The post-increment happens even when CheckDebugBreak below returns early, so a call
         // paused at a breakpoint still counts toward MaxRelayCallCount.
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             // When CheckDebugBreak returns true, the node stops here. It resumes through the
             // Relay_In_113 delegate it is given, so the inputs below are read only after the
@@ -63,9 +63,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_114()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("9234ce82-25ee-49fa-8ab0-a35d4bfe2022", "Compare_Int", Relay_In_114))
             { return; }
@@ -90,9 +90,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_115()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("ce71542d-48d7-46ac-bda0-6a7a60acd110", "Compare_Bool", Relay_In_115))
             { return; }
@@ -113,9 +113,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_116()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("5fe10aa9-c884-4da8-b4f9-7e358607fbf8", "Compare_Int", Relay_In_116))
             { return; }
@@ -165,9 +165,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_125()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("a48be272-0445-4e1d-bdaf-fa228cf43cb2", "Compare_Int", Relay_In_125))
             { return; }
@@ -193,9 +193,9 @@ public partial class Choice : uScriptLogic
     /// </summary>
     private void Relay_FinishedSpawning_126()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("ce92fee7-1185-42fe-b839-7d98429b73ee", "Spawn_Prefab_At_Location", Relay_FinishedSpawning_126))
             { return; }
@@ -214,9 +214,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_126()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("ce92fee7-1185-42fe-b839-7d98429b73ee", "Spawn_Prefab_At_Location", Relay_In_126))
             { return; }
@@ -249,9 +249,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_129()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("986984b9-b55a-4f18-bc09-80a70e601538", "Compare_Int", Relay_In_129))
             { return; }
@@ -272,9 +272,9 @@ public partial class Choice : uScriptLogic
 
     private void Relay_True_131()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("1c0d6319-cdf5-4270-8fc0-9862eb4bc088", "Set_Bool", Relay_True_131))
             { return; }
@@ -294,9 +294,9 @@ public partial class Choice : uScriptLogic
     
     private void Relay_False_131()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("1c0d6319-cdf5-4270-8fc0-9862eb4bc088", "Set_Bool", Relay_False_131))
             { return; }
@@ -313,9 +313,9 @@ public partial class Choice : uScriptLogic
 
     private void Relay_True_132()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("c7bcdd59-8d52-4786-8bc1-c3e8e58caea1", "Set_Bool", Relay_True_132))
             { return; }
@@ -332,9 +332,9 @@ public partial class Choice : uScriptLogic
     
     private void Relay_False_132()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("c7bcdd59-8d52-4786-8bc1-c3e8e58caea1", "Set_Bool", Relay_False_132))
             { return; }
@@ -351,9 +351,9 @@ public partial class Choice : uScriptLogic
 
     private void Relay_True_134()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("709239aa-4c43-4def-89c3-1f6a211ce775", "Set_Bool", Relay_True_134))
             { return; }
@@ -370,9 +370,9 @@ public partial class Choice : uScriptLogic
     
     private void Relay_False_134()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("709239aa-4c43-4def-89c3-1f6a211ce775", "Set_Bool", Relay_False_134))
             { return; }
@@ -389,9 +389,9 @@ public partial class Choice : uScriptLogic
 
     private void Relay_True_137()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("f3c3c303-3c80-4bae-83b4-b522293e8c0a", "Set_Bool", Relay_True_137))
             { return; }
@@ -408,9 +408,9 @@ public partial class Choice : uScriptLogic
     
     private void Relay_False_137()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("f3c3c303-3c80-4bae-83b4-b522293e8c0a", "Set_Bool", Relay_False_137))
             { return; }
@@ -476,9 +476,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_141()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("4cb2aee5-76b7-4186-b27c-a527b2395455", "Compare_Bool", Relay_In_141))
             { return; }
@@ -503,9 +503,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_143()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("0c50f739-044e-41c9-bfb7-d2711484966f", "Destroy", Relay_In_143))
             { return; }
@@ -545,9 +545,9 @@ public partial class Choice : uScriptLogic
     private void Relay_WaitOneTick_143()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             // Local Variable Setter: Set target list
             List<UnityEngine.GameObject> targetList_143 = new List<UnityEngine.GameObject>();
@@ -581,9 +581,9 @@ public partial class Choice : uScriptLogic
     private void Relay_True_144()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("5a6050a4-4f6e-4232-aa49-bb96c3f6ee51", "Set_Bool", Relay_True_144))
             { return; }
@@ -609,9 +609,9 @@ public partial class Choice : uScriptLogic
     private void Relay_False_144()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("5a6050a4-4f6e-4232-aa49-bb96c3f6ee51", "Set_Bool", Relay_False_144))
             { return; }
@@ -634,9 +634,9 @@ public partial class Choice : uScriptLogic
 
     private void Relay_True_146()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("002c0b2e-5990-4632-b6f9-398049bad7a3", "Set_Bool", Relay_True_146))
             { return; }
@@ -653,9 +653,9 @@ public partial class Choice : uScriptLogic
     
     private void Relay_False_146()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("002c0b2e-5990-4632-b6f9-398049bad7a3", "Set_Bool", Relay_False_146))
             { return; }
@@ -675,9 +675,9 @@ public partial class Choice : uScriptLogic
     /// </summary>
     private void Relay_True_149()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("bb563fb6-b17d-4c42-95bd-7ac8f877fd12", "Set_Bool", Relay_True_149))
             { return; }
@@ -694,9 +694,9 @@ public partial class Choice : uScriptLogic
     
     private void Relay_False_149()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("bb563fb6-b17d-4c42-95bd-7ac8f877fd12", "Set_Bool", Relay_False_149))
             { return; }
@@ -717,9 +717,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_150()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("fc90952d-81a0-457a-b634-9dba531ce32d", "GameObject_Has_Tag", Relay_In_150))
             { return; }
@@ -751,9 +751,9 @@ public partial class Choice : uScriptLogic
     /// </summary>
     private void Relay_In_151()
     {
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("eaca223f-28eb-48cc-a30b-198be045f8e9", "Set_GameObject", Relay_In_151))
             { return; }
@@ -785,9 +785,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_155()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("89e43d7f-a3cc-44b7-b24a-06b83c8ac57e", "Compare_Bool", Relay_In_155))
             { return; }
@@ -812,9 +812,9 @@ public partial class Choice : uScriptLogic
     private void Relay_In_156()
     {
         bool test;
-        int RelayTemp;
-        RelayTemp = relayCallCount++;
-        if (RelayTemp < MaxRelayCallCount)
+        int previousCallCount;
+        previousCallCount = relayCallCount++;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (CheckDebugBreak("cfc8dc9b-5c19-47e4-9719-cf01c9427263", "Compare_Bool", Relay_In_156))
             { return; }

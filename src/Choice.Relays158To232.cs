@@ -12,12 +12,12 @@ public partial class Choice : uScriptLogic
    private void Relay_In_158()
    {
       {
-         int i;
+         int previousCallCount;
          // Every relay shares relayCallCount; once it reaches MaxRelayCallCount the node body is
          // skipped and an error is logged instead, so a chain of relays that calls back into
          // itself stops rather than overflowing the stack.
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             // When the debugger is paused on this node, CheckDebugBreak holds the call and the
             // node does nothing this time, including not forwarding to the next relay.
             if (CheckDebugBreak("a273c972-b786-4a8f-a65f-04f700202e95", "Compare_Bool", Relay_In_158))
@@ -46,9 +46,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_160()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("f9b58a5c-2699-4d9a-9879-420052f1e2c7", "Compare_Bool", Relay_In_160))
             {
                return;
@@ -75,9 +75,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_162()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("f33b25db-372e-4192-a9ac-27a81d1d2974", "Compare_Bool", Relay_In_162))
             {
                return;
@@ -104,9 +104,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_164()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("53ec0bb1-7331-4239-a051-9381ec5a85d1", "Compare_Bool", Relay_In_164))
             {
                return;
@@ -133,9 +133,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_166()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("851fa7b1-2744-47b0-97eb-b81a8bce6d33", "Compare_Bool", Relay_In_166))
             {
                return;
@@ -162,9 +162,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_168()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("bdf55e4b-e1c9-46f3-9c27-4619166118a3", "Compare_Bool", Relay_In_168))
             {
                return;
@@ -192,9 +192,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_172()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("788225c0-4e7f-4666-88c2-a50a46cdcd8f", "Compare_Bool", Relay_In_172))
             {
                return;
@@ -223,9 +223,9 @@ public partial class Choice : uScriptLogic
    private void Relay_True_173()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("9c799a6b-25dc-45fa-b688-7953f2633ae9", "Set_Bool", Relay_True_173))
             {
                return;
@@ -255,9 +255,9 @@ public partial class Choice : uScriptLogic
    private void Relay_False_173()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("9c799a6b-25dc-45fa-b688-7953f2633ae9", "Set_Bool", Relay_False_173))
             {
                return;
@@ -285,9 +285,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_174()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("71366823-62ca-43d1-8945-e8ba533c110a", "Destroy", Relay_In_174))
             {
                return;
@@ -333,9 +333,9 @@ public partial class Choice : uScriptLogic
    private void Relay_WaitOneTick_174()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             List<GameObject> properties = new List<GameObject >();
             if ( player2_obj_previous != player2_obj || m_RegisteredForEvents == false )
             {
@@ -365,9 +365,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_175()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("d65ec998-8b70-4e20-982e-41471313eb7b", "GameObject_Has_Tag", Relay_In_175))
             {
                return;
@@ -455,9 +455,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_181()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("e626c6c6-e71f-43d1-be86-e29ac2504b78", "Set_GameObject", Relay_In_181))
             {
                return;
@@ -524,9 +524,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_192()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("9b3efda6-554c-4702-b182-a90e91ac9a95", "Set_Preference_Key__Int_", Relay_In_192))
             {
                return;
@@ -550,9 +550,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_193()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("564b0824-8772-4c61-bd1f-4dd3983f9ccb", "Set_Preference_Key__Int_", Relay_In_193))
             {
                return;
@@ -581,9 +581,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_196()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("e6c3e900-823c-460a-a1d0-390b2eacf4d6", "Save_Preferences", Relay_In_196))
             {
                return;
@@ -628,9 +628,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_199()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("10701f70-48ce-411b-a93a-7369be29ebaa", "Set_Sprite", Relay_In_199))
             {
                return;
@@ -661,9 +661,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_202()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("2a2a0071-7cb5-4655-9799-b6f897acd5b7", "Set_Sprite", Relay_In_202))
             {
                return;
@@ -692,9 +692,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_206()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("2e8fc638-49ec-4e9a-9537-d4628fb9ff63", "Set_Sprite", Relay_In_206))
             {
                return;
@@ -723,9 +723,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_210()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("4792af2f-3b11-43b4-82d4-eebeb9bd98c4", "Set_Sprite", Relay_In_210))
             {
                return;
@@ -754,9 +754,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_214()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("8098fc51-ce5d-4b10-9668-d9099154e4bd", "Set_Sprite", Relay_In_214))
             {
                return;
@@ -776,9 +776,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_219()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("ed4731ff-2882-4452-b280-4700368b5262", "Set_Sprite", Relay_In_219))
             {
                return;
@@ -798,9 +798,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_223()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("f735dec1-5813-41e1-b32c-d595318fb2cd", "Set_Sprite", Relay_In_223))
             {
                return;
@@ -820,9 +820,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_227()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("044e07d0-853f-40bf-888f-54eac54076d8", "Set_Sprite", Relay_In_227))
             {
                return;
@@ -845,9 +845,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_230()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("644ba748-5cf4-4dc4-8ced-49f1c68f3beb", "Set_Sprite", Relay_In_230))
             {
                return;
@@ -873,9 +873,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_232()
    {
       {
-         int i;
-         relayCallCount = (i = relayCallCount) + 1;
-         if (i < MaxRelayCallCount) {
+         int previousCallCount;
+         relayCallCount = (previousCallCount = relayCallCount) + 1;
+         if (previousCallCount < MaxRelayCallCount) {
             if (CheckDebugBreak("2634a364-9181-40e7-9ef3-6fed7c872ae9", "Set_Sprite", Relay_In_232))
             {
                return;

@@ -6,13 +6,13 @@ public partial class Choice : uScriptLogic
 {
    private void Relay_In_239()
    {
-      int num;
+      int previousCallCount;
       // relayCallCount is post-incremented, so the guard tests the count from before this call.
       // With a MaxRelayCallCount of 3, the first three relays run and the fourth only logs the
       // warning. Nothing in this file resets the counter, so the limit covers every relay that
       // shares it.
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          // When CheckDebugBreak returns true, execution stops here. The delegate passed in is this
          // same relay, so a resume re-enters it from the top and counts against relayCallCount a
@@ -36,9 +36,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_240()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("1df63138-a6e2-46a1-9326-7dea6e9409bd", "Set_Sprite", new ContinueExecution(Relay_In_240)))
          {
@@ -58,9 +58,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_243()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("269ef48d-55c2-485b-a251-85affe64b7b9", "Set_Sprite", new ContinueExecution(Relay_In_243)))
          {
@@ -87,9 +87,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_246()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("d0b8c21f-d72f-4e77-88ed-fcf83313d6f6", "Set_Sprite", new ContinueExecution(Relay_In_246)))
          {
@@ -115,9 +115,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_250()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("c6b40b28-5783-4f3e-941c-a3fd47725cc2", "Set_Sprite", new ContinueExecution(Relay_In_250)))
          {
@@ -137,9 +137,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_251()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("53e12c69-7a11-443c-830f-2dd45e54aace", "Set_Sprite", new ContinueExecution(Relay_In_251)))
          {
@@ -176,9 +176,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_263()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("95994fe3-d3f0-40db-98ab-f7f8a608e81c", "Input_Events_Filter", new ContinueExecution(Relay_In_263)))
          {
@@ -231,9 +231,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_265()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("4b95f239-703e-47d9-b101-6e0faa20b00c", "Raycast_From_Mouse_Cursor", new ContinueExecution(Relay_In_265)))
          {
@@ -261,9 +261,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_268()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("cf5b96d6-c191-4fb0-ae14-33ff6bf50726", "GameObject_Has_Tag", new ContinueExecution(Relay_In_268)))
          {
@@ -300,9 +300,9 @@ public partial class Choice : uScriptLogic
    /// </summary>
    private void Relay_Loaded_270()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("8a61cdb2-3721-45bd-9bd4-0c3cb7890e4a", "Load_Level_By_Index", new ContinueExecution(Relay_Loaded_270)))
          {
@@ -320,9 +320,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_270()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("8a61cdb2-3721-45bd-9bd4-0c3cb7890e4a", "Load_Level_By_Index", new ContinueExecution(Relay_In_270)))
          {
@@ -339,9 +339,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_True_271()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("f8fd026d-8b46-491d-950c-4069901df491", "Set_Bool", new ContinueExecution(Relay_True_271)))
          {
@@ -360,9 +360,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_False_271()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("f8fd026d-8b46-491d-950c-4069901df491", "Set_Bool", new ContinueExecution(Relay_False_271)))
          {
@@ -405,9 +405,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_274()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("400bd5bc-1e7e-4607-a992-d0e0d39a455a", "Set_Int", new ContinueExecution(Relay_In_274)))
          {
@@ -427,9 +427,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_276()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("89135974-de4d-4289-b25e-c0ea6f76d53f", "Subtract_Int", new ContinueExecution(Relay_In_276)))
          {
@@ -457,9 +457,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_278()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("11035b4e-a2e0-4dee-9f2b-1c4d83028ab7", "Int_To_String", new ContinueExecution(Relay_In_278)))
          {
@@ -488,9 +488,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_281()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("ff2da16f-29cb-4691-b637-d179104b03bd", "Compare_Bool", new ContinueExecution(Relay_In_281)))
          {
@@ -516,9 +516,9 @@ public partial class Choice : uScriptLogic
    private void Relay_True_282()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("7c2569c5-ffbb-4af3-983c-2bb0aeb9d74b", "Set_Bool", new ContinueExecution(Relay_True_282)))
          {
@@ -541,9 +541,9 @@ public partial class Choice : uScriptLogic
    private void Relay_False_282()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("7c2569c5-ffbb-4af3-983c-2bb0aeb9d74b", "Set_Bool", new ContinueExecution(Relay_False_282)))
          {
@@ -566,9 +566,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_283()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("cb7b9398-0254-42f7-bfa2-80f7d7c80030", "Delay", new ContinueExecution(Relay_In_283)))
          {
@@ -594,9 +594,9 @@ public partial class Choice : uScriptLogic
    private void Relay_Stop_283()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("cb7b9398-0254-42f7-bfa2-80f7d7c80030", "Delay", new ContinueExecution(Relay_Stop_283)))
          {
@@ -620,9 +620,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_DrivenDelay_283()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          // This is the polled side of the delay. Relay_True_284 fires only when the node is still
          // driven and reports AfterDelay. The delay's own result is stored back, so once the node
@@ -641,9 +641,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_True_284()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("42a3da97-29bd-4392-90bf-0fcfae349a06", "Set_Bool", new ContinueExecution(Relay_True_284)))
          {
@@ -662,9 +662,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_False_284()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("42a3da97-29bd-4392-90bf-0fcfae349a06", "Set_Bool", new ContinueExecution(Relay_False_284)))
          {
@@ -709,9 +709,9 @@ public partial class Choice : uScriptLogic
    private void Relay_In_286()
    {
       bool flag;
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("859ae20b-bacd-4f2f-b449-98b26c80abbe", "Compare_Int", new ContinueExecution(Relay_In_286)))
          {
@@ -739,9 +739,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_SetBool_288()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("e3dc78a6-3bed-4973-9c04-fe150da214f0", "UnityEngine_Animator", new ContinueExecution(Relay_SetBool_288)))
          {
@@ -766,9 +766,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_Loaded_291()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("290039db-6644-4b5c-ace0-1fd09da9c355", "Load_Level_By_Index", new ContinueExecution(Relay_Loaded_291)))
          {
@@ -783,9 +783,9 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_291()
    {
-      int num;
-      relayCallCount = (num = relayCallCount) + 1;
-      if (num < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount = relayCallCount) + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("290039db-6644-4b5c-ace0-1fd09da9c355", "Load_Level_By_Index", new ContinueExecution(Relay_In_291)))
          {

@@ -368,7 +368,7 @@ public class Deplacement_p2 : uScriptLogic
     /// warning instead of running.
     /// </summary>
     private int relayCallCount = 0;
-    private const int maxRelayCalls = 1000;
+    private const int MaxRelayCallCount = 1000;
 
     /// <summary>
     /// Update is called once per frame
@@ -377,7 +377,7 @@ public class Deplacement_p2 : uScriptLogic
     {
         // Each entry point resets the count, so the cap applies to one chain, not to the whole
         // frame.
-        if(relayCallCount < maxRelayCalls)
+        if(relayCallCount < MaxRelayCallCount)
             relayCallCount = 0;
 
         // A stored continuation means a breakpoint paused a chain. This frame resumes it instead
@@ -430,35 +430,35 @@ public class Deplacement_p2 : uScriptLogic
     /// </summary>
     void Instance_KeyEvent_11(System.Object o, EventArgs e)
     {
-        if(relayCallCount < maxRelayCalls)
+        if(relayCallCount < MaxRelayCallCount)
             relayCallCount = 0;
 
         Relay_KeyEvent_11( );
     }
     void Instance_KeyEvent_18(System.Object o, EventArgs e)
     {
-        if(relayCallCount < maxRelayCalls)
+        if(relayCallCount < MaxRelayCallCount)
             relayCallCount = 0;
 
         Relay_KeyEvent_18( );
     }
     void Instance_OnUpdate_25(System.Object o, EventArgs e)
     {
-        if(relayCallCount < maxRelayCalls)
+        if(relayCallCount < MaxRelayCallCount)
             relayCallCount = 0;
 
         Relay_OnUpdate_25( );
     }
     void Instance_OnLateUpdate_25(System.Object o, EventArgs e)
     {
-        if(relayCallCount < maxRelayCalls)
+        if(relayCallCount < MaxRelayCallCount)
             relayCallCount = 0;
 
         Relay_OnLateUpdate_25( );
     }
     void Instance_OnFixedUpdate_25(System.Object o, EventArgs e)
     {
-        if(relayCallCount < maxRelayCalls)
+        if(relayCallCount < MaxRelayCallCount)
             relayCallCount = 0;
 
         Relay_OnFixedUpdate_25( );
@@ -467,8 +467,8 @@ public class Deplacement_p2 : uScriptLogic
     {
         // The count is read before the increment, so a node runs only while fewer than 1000 relays
         // came before it in the chain.
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("510ddc35-4a21-4394-9eda-5116a8c3e109", "Get_Rigidbody_Velocity", new ContinueExecution(this.Relay_In_0))) 
             {    
@@ -486,8 +486,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_1()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("f3251153-c40e-4c55-9c17-de8b6dcacf4b", "Set_Rigidbody_Velocity", new ContinueExecution(this.Relay_In_1))) 
             {    
@@ -508,8 +508,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_3()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("539caba9-d638-4031-bc55-e4f1cce06a29", "Set_Components__Vector3_", new ContinueExecution(this.Relay_In_3))) 
             {    
@@ -528,8 +528,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_4()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("5c2f1a33-559e-40d3-a2e1-fd1d0985bf82", "Add_Float", new ContinueExecution(this.Relay_In_4))) 
             {    
@@ -557,8 +557,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_5()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("6efab82d-cbe2-47c5-83ff-287858d8f054", "Set_Components__Vector3_", new ContinueExecution(this.Relay_In_5))) 
             {    
@@ -575,8 +575,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_10()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("f979a967-5d2d-47a0-b595-cc5da556db97", "Get_Components__Vector3_", new ContinueExecution(this.Relay_In_10))) 
             {    
@@ -603,8 +603,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_13()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("8c05d809-d42f-4c3f-bc45-76bc7ee2fdd4", "Input_Events_Filter", new ContinueExecution(this.Relay_In_13))) 
             {    
@@ -632,8 +632,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_15()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("a113b4a0-697a-4f4c-abbf-b76952fc0676", "Input_Events_Filter", new ContinueExecution(this.Relay_In_15))) 
             {    
@@ -649,8 +649,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_16()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("ab9d1e7a-ec0a-4663-a66a-bb236e294faf", "Add_Float", new ContinueExecution(this.Relay_In_16))) 
             {    
@@ -678,8 +678,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_22()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("266434eb-7d86-4bf9-bd98-134c045e5ae2", "Get_Components__Vector3_", new ContinueExecution(this.Relay_In_22))) 
             {    
@@ -696,8 +696,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_24()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("dc52a069-7a56-4895-9b70-fffd46ea10a2", "Get_Rigidbody_Velocity", new ContinueExecution(this.Relay_In_24))) 
             {    
@@ -748,8 +748,8 @@ public class Deplacement_p2 : uScriptLogic
     /// </summary>
     void Relay_In_26()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("bf09cfbe-00cf-4e6a-965e-f2f344eecebc", "Get_Rigidbody_Velocity", new ContinueExecution(this.Relay_In_26))) 
             {    
@@ -766,8 +766,8 @@ public class Deplacement_p2 : uScriptLogic
 
     void Relay_In_28()
     {
-        int branchCall = relayCallCount++;
-        if(branchCall < maxRelayCalls)
+        int previousCallCount = relayCallCount++;
+        if(previousCallCount < MaxRelayCallCount)
         {
             if (true == CheckDebugBreak("7b2cb6a4-eb78-4df3-a07d-60240a77e784", "Set_Rigidbody_Velocity", new ContinueExecution(this.Relay_In_28))) 
             {    

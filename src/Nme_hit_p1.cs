@@ -539,8 +539,8 @@ public class Nme_hit_p1 : uScriptLogic
       // Every counted relay takes a slot before it runs. One tagged hit uses ten (Relay_In_10,
       // In_0, In_6, In_4, In_7, SetTrigger_23, In_19, In_27, In_28, Play_24), far below the limit
       // of 1000, so the warning means a real loop or a count that is no longer being cleared.
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Add Force.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -574,8 +574,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_In_4()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Add Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -605,8 +605,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_In_6()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Get Components (Vector3).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -635,8 +635,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_In_7()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Set Components (Vector3).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -704,8 +704,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_In_10()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at GameObject Has Tag.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -736,8 +736,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_FinishedSpawning_13()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Spawn Prefab At Location.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -749,8 +749,8 @@ public class Nme_hit_p1 : uScriptLogic
    /// </summary>
    void Relay_In_13()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Spawn Prefab At Location.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -800,8 +800,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_In_15()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Get Position and Rotation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -823,8 +823,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_In_19()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -844,8 +844,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_Stop_19()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -863,8 +863,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_DrivenDelay_19()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -880,8 +880,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_In_20()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Destroy.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -906,8 +906,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_WaitOneTick_20()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Destroy.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -934,8 +934,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_SetTrigger_23()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at UnityEngine.Animator.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -958,8 +958,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_Finished_24()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -968,8 +968,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_Play_24()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -993,8 +993,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_UpdateVolume_24()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -1016,8 +1016,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_Stop_24()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -1039,8 +1039,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_In_27()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Set Random Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -1064,8 +1064,8 @@ public class Nme_hit_p1 : uScriptLogic
    }
    void Relay_In_28()
    {
-      int index = relayCallCount++;
-      if (index >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount++;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript Nme_hit_p1.uscript at Add Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;

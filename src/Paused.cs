@@ -16,9 +16,9 @@ using UnityEngine;
 public class Paused : uScriptLogic
 {
     /// <summary>
-    /// Cap on counted relay steps between resets. Each relay keeps the old count in index and
-    /// compares that. With a count of 999, index 999 passes and the count becomes 1000; the next
-    /// relay gets index 1000 and stops. An Escape press uses 10 counted steps and a frame's round
+    /// Cap on counted relay steps between resets. Each relay keeps the old count in previousCallCount and
+    /// compares that. With a count of 999, previousCallCount 999 passes and the count becomes 1000; the next
+    /// relay gets previousCallCount 1000 and stops. An Escape press uses 10 counted steps and a frame's round
     /// check uses at most 4.
     /// </summary>
     private const int MaxRelayCallCount = 1000;
@@ -657,11 +657,11 @@ public class Paused : uScriptLogic
    
    private void Relay_In_1()
    {
-       int index;
-       // Post-increment by hand. index holds the count before this step, so the cap allows exactly
+       int previousCallCount;
+       // Post-increment by hand. previousCallCount holds the count before this step, so the cap allows exactly
        // 1000 steps after each reset.
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "0a27ffae-7a50-49b2-9ee3-5cb62a72926f", "Input_Events_Filter", new ContinueExecution(Relay_In_1)) )
 			         return;
@@ -701,9 +701,9 @@ public class Paused : uScriptLogic
    
    private void Relay_SetTrigger_3()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "880f0a3e-dcfa-43b5-8fd5-5b331d52968e", "UnityEngine_Animator", new ContinueExecution(Relay_SetTrigger_3)) )
 			         return;
@@ -733,9 +733,9 @@ public class Paused : uScriptLogic
    
    private void Relay_True_6()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "b596234d-c18e-4b0f-a9ce-d45a92941dcf", "Set_Bool", new ContinueExecution(Relay_True_6)) )
 			         return;
@@ -752,9 +752,9 @@ public class Paused : uScriptLogic
    
    private void Relay_False_6()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "b596234d-c18e-4b0f-a9ce-d45a92941dcf", "Set_Bool", new ContinueExecution(Relay_False_6)) )
 			         return;
@@ -771,9 +771,9 @@ public class Paused : uScriptLogic
    
    private void Relay_In_8()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "df5e4f3d-d202-4130-a06c-20585fe159ee", "Compare_Bool", new ContinueExecution(Relay_In_8)) )
 			         return;
@@ -807,9 +807,9 @@ public class Paused : uScriptLogic
    
    private void Relay_True_10()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "fda91fa4-fe84-4273-acbd-3094be0b17fd", "Set_Bool", new ContinueExecution(Relay_True_10)) )
 			         return;
@@ -831,9 +831,9 @@ public class Paused : uScriptLogic
    
    private void Relay_False_10()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "fda91fa4-fe84-4273-acbd-3094be0b17fd", "Set_Bool", new ContinueExecution(Relay_False_10)) )
 			         return;
@@ -855,9 +855,9 @@ public class Paused : uScriptLogic
    
    private void Relay_SetBool_12()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "eaa2facb-c137-460d-ac2c-85c273fe3082", "UnityEngine_Animator", new ContinueExecution(Relay_SetBool_12)) )
 			         return;
@@ -885,9 +885,9 @@ public class Paused : uScriptLogic
    
    private void Relay_SetBool_13()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "0b7abeb0-50ba-4fba-bff1-9e957d7d8ae5", "UnityEngine_Animator", new ContinueExecution(Relay_SetBool_13)) )
 			         return;
@@ -913,9 +913,9 @@ public class Paused : uScriptLogic
    
    private void Relay_SetBool_20()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "e27a2c50-130a-4451-8c75-0a638ba5acc6", "UnityEngine_Animator", new ContinueExecution(Relay_SetBool_20)) )
 			         return;
@@ -940,9 +940,9 @@ public class Paused : uScriptLogic
    
    private void Relay_SetBool_23()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "faffbefa-a7c3-4e5e-b114-61156c1ee556", "UnityEngine_Animator", new ContinueExecution(Relay_SetBool_23)) )
 			         return;
@@ -969,9 +969,9 @@ public class Paused : uScriptLogic
    
    private void Relay_True_24()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "f4daff05-b397-4024-82c7-125eebe66a87", "Set_Bool", new ContinueExecution(Relay_True_24)) )
 			         return;
@@ -993,9 +993,9 @@ public class Paused : uScriptLogic
    
    private void Relay_False_24()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "f4daff05-b397-4024-82c7-125eebe66a87", "Set_Bool", new ContinueExecution(Relay_False_24)) )
 			         return;
@@ -1017,9 +1017,9 @@ public class Paused : uScriptLogic
    
    private void Relay_SetBool_26()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "756c6157-15b6-40bc-8da8-e5caa4bbbbaf", "UnityEngine_Animator", new ContinueExecution(Relay_SetBool_26)) )
 			         return;
@@ -1045,9 +1045,9 @@ public class Paused : uScriptLogic
    
    private void Relay_SetBool_30()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "8b565c4e-59f1-4e3c-9c4e-0efc1262022c", "UnityEngine_Animator", new ContinueExecution(Relay_SetBool_30)) )
 			         return;
@@ -1072,9 +1072,9 @@ public class Paused : uScriptLogic
    
    private void Relay_SetBool_32()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "3d8c5b97-bc61-45bf-86fa-e438b940eccd", "UnityEngine_Animator", new ContinueExecution(Relay_SetBool_32)) )
 			         return;
@@ -1101,9 +1101,9 @@ public class Paused : uScriptLogic
    
    private void Relay_SetBool_35()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "f21b7323-c1df-4d6d-a31c-0e2a68f46b31", "UnityEngine_Animator", new ContinueExecution(Relay_SetBool_35)) )
 			         return;
@@ -1130,9 +1130,9 @@ public class Paused : uScriptLogic
    
    private void Relay_In_38()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "8b6872d3-4914-4662-ba5f-da3b58fc7af8", "Set_Game_Time", new ContinueExecution(Relay_In_38)) )
 			         return;
@@ -1156,9 +1156,9 @@ public class Paused : uScriptLogic
    
    private void Relay_In_39()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "aeb3171b-7aac-4782-a703-e5397d0dac48", "Set_Game_Time", new ContinueExecution(Relay_In_39)) )
 			         return;
@@ -1203,9 +1203,9 @@ public class Paused : uScriptLogic
 
    private void Relay_In_41()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "8de54a8a-10bf-4933-81aa-2953662c69e4", "Compare_Bool", new ContinueExecution(Relay_In_41)) )
 			         return;
@@ -1239,9 +1239,9 @@ public class Paused : uScriptLogic
    
    private void Relay_OnOut_43()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "aea8af9b-bb50-4de2-a9f9-c31841bc7921", "Toggle_Component", new ContinueExecution(Relay_OnOut_43)) )
 			         return;
@@ -1255,9 +1255,9 @@ public class Paused : uScriptLogic
    
    private void Relay_OffOut_43()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "aea8af9b-bb50-4de2-a9f9-c31841bc7921", "Toggle_Component", new ContinueExecution(Relay_OffOut_43)) )
 			         return;
@@ -1271,9 +1271,9 @@ public class Paused : uScriptLogic
    
    private void Relay_ToggleOut_43()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "aea8af9b-bb50-4de2-a9f9-c31841bc7921", "Toggle_Component", new ContinueExecution(Relay_ToggleOut_43)) )
 			         return;
@@ -1287,9 +1287,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOn_43()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "aea8af9b-bb50-4de2-a9f9-c31841bc7921", "Toggle_Component", new ContinueExecution(Relay_TurnOn_43)) )
 			         return;
@@ -1315,9 +1315,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOff_43()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "aea8af9b-bb50-4de2-a9f9-c31841bc7921", "Toggle_Component", new ContinueExecution(Relay_TurnOff_43)) )
 			         return;
@@ -1339,9 +1339,9 @@ public class Paused : uScriptLogic
    
    private void Relay_Toggle_43()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "aea8af9b-bb50-4de2-a9f9-c31841bc7921", "Toggle_Component", new ContinueExecution(Relay_Toggle_43)) )
 			         return;
@@ -1363,9 +1363,9 @@ public class Paused : uScriptLogic
    
    private void Relay_OnOut_44()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "f0bf3c63-6bd6-44ce-b982-a6bad1c0261f", "Toggle_Component", new ContinueExecution(Relay_OnOut_44)) )
 			         return;
@@ -1379,9 +1379,9 @@ public class Paused : uScriptLogic
    
    private void Relay_OffOut_44()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "f0bf3c63-6bd6-44ce-b982-a6bad1c0261f", "Toggle_Component", new ContinueExecution(Relay_OffOut_44)) )
 			         return;
@@ -1395,9 +1395,9 @@ public class Paused : uScriptLogic
    
    private void Relay_ToggleOut_44()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "f0bf3c63-6bd6-44ce-b982-a6bad1c0261f", "Toggle_Component", new ContinueExecution(Relay_ToggleOut_44)) )
 			         return;
@@ -1411,9 +1411,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOn_44()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "f0bf3c63-6bd6-44ce-b982-a6bad1c0261f", "Toggle_Component", new ContinueExecution(Relay_TurnOn_44)) )
 			         return;
@@ -1435,9 +1435,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOff_44()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "f0bf3c63-6bd6-44ce-b982-a6bad1c0261f", "Toggle_Component", new ContinueExecution(Relay_TurnOff_44)) )
 			         return;
@@ -1459,9 +1459,9 @@ public class Paused : uScriptLogic
    
    private void Relay_Toggle_44()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "f0bf3c63-6bd6-44ce-b982-a6bad1c0261f", "Toggle_Component", new ContinueExecution(Relay_Toggle_44)) )
 			         return;
@@ -1483,9 +1483,9 @@ public class Paused : uScriptLogic
 
    private void Relay_OnOut_46()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "2f493157-3295-454e-a144-1bd26493e913", "Toggle_Component", new ContinueExecution(Relay_OnOut_46)) )
 			         return;
@@ -1499,9 +1499,9 @@ public class Paused : uScriptLogic
    
    private void Relay_OffOut_46()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "2f493157-3295-454e-a144-1bd26493e913", "Toggle_Component", new ContinueExecution(Relay_OffOut_46)) )
 			         return;
@@ -1515,9 +1515,9 @@ public class Paused : uScriptLogic
    
    private void Relay_ToggleOut_46()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "2f493157-3295-454e-a144-1bd26493e913", "Toggle_Component", new ContinueExecution(Relay_ToggleOut_46)) )
 			         return;
@@ -1531,9 +1531,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOn_46()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "2f493157-3295-454e-a144-1bd26493e913", "Toggle_Component", new ContinueExecution(Relay_TurnOn_46)) )
 			         return;
@@ -1556,9 +1556,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOff_46()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "2f493157-3295-454e-a144-1bd26493e913", "Toggle_Component", new ContinueExecution(Relay_TurnOff_46)) )
 			         return;
@@ -1580,9 +1580,9 @@ public class Paused : uScriptLogic
    
    private void Relay_Toggle_46()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "2f493157-3295-454e-a144-1bd26493e913", "Toggle_Component", new ContinueExecution(Relay_Toggle_46)) )
 			         return;
@@ -1604,9 +1604,9 @@ public class Paused : uScriptLogic
 
    private void Relay_OnOut_50()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "4d71f405-c4c1-4bfa-a02d-9a54caf38e53", "Toggle_Component", new ContinueExecution(Relay_OnOut_50)) )
 			         return;
@@ -1620,9 +1620,9 @@ public class Paused : uScriptLogic
    
    private void Relay_OffOut_50()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "4d71f405-c4c1-4bfa-a02d-9a54caf38e53", "Toggle_Component", new ContinueExecution(Relay_OffOut_50)) )
 			         return;
@@ -1636,9 +1636,9 @@ public class Paused : uScriptLogic
    
    private void Relay_ToggleOut_50()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "4d71f405-c4c1-4bfa-a02d-9a54caf38e53", "Toggle_Component", new ContinueExecution(Relay_ToggleOut_50)) )
 			         return;
@@ -1652,9 +1652,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOn_50()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "4d71f405-c4c1-4bfa-a02d-9a54caf38e53", "Toggle_Component", new ContinueExecution(Relay_TurnOn_50)) )
 			         return;
@@ -1676,9 +1676,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOff_50()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "4d71f405-c4c1-4bfa-a02d-9a54caf38e53", "Toggle_Component", new ContinueExecution(Relay_TurnOff_50)) )
 			         return;
@@ -1700,9 +1700,9 @@ public class Paused : uScriptLogic
    
    private void Relay_Toggle_50()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "4d71f405-c4c1-4bfa-a02d-9a54caf38e53", "Toggle_Component", new ContinueExecution(Relay_Toggle_50)) )
 			         return;
@@ -1724,9 +1724,9 @@ public class Paused : uScriptLogic
 
    private void Relay_In_51()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "e340bc9c-e545-462c-85f7-bf369117560c", "Get_Preference_Key__Bool_", new ContinueExecution(Relay_In_51)) )
 			         return;
@@ -1750,9 +1750,9 @@ public class Paused : uScriptLogic
    
    private void Relay_In_53()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "8b56c35e-761c-4764-9c7a-bbd0f67707ec", "Compare_Bool", new ContinueExecution(Relay_In_53)) )
 			         return;
@@ -1776,9 +1776,9 @@ public class Paused : uScriptLogic
 
    private void Relay_OnOut_54()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "e7a847ef-e4ce-438e-a5ef-68982f37f423", "Toggle_Component", new ContinueExecution(Relay_OnOut_54)) )
 			         return;
@@ -1792,9 +1792,9 @@ public class Paused : uScriptLogic
    
    private void Relay_OffOut_54()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "e7a847ef-e4ce-438e-a5ef-68982f37f423", "Toggle_Component", new ContinueExecution(Relay_OffOut_54)) )
 			         return;
@@ -1808,9 +1808,9 @@ public class Paused : uScriptLogic
    
    private void Relay_ToggleOut_54()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "e7a847ef-e4ce-438e-a5ef-68982f37f423", "Toggle_Component", new ContinueExecution(Relay_ToggleOut_54)) )
 			         return;
@@ -1824,9 +1824,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOn_54()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "e7a847ef-e4ce-438e-a5ef-68982f37f423", "Toggle_Component", new ContinueExecution(Relay_TurnOn_54)) )
 			         return;
@@ -1846,9 +1846,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOff_54()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "e7a847ef-e4ce-438e-a5ef-68982f37f423", "Toggle_Component", new ContinueExecution(Relay_TurnOff_54)) )
 			         return;
@@ -1866,9 +1866,9 @@ public class Paused : uScriptLogic
    
    private void Relay_Toggle_54()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "e7a847ef-e4ce-438e-a5ef-68982f37f423", "Toggle_Component", new ContinueExecution(Relay_Toggle_54)) )
 			         return;
@@ -1886,9 +1886,9 @@ public class Paused : uScriptLogic
    
    private void Relay_OnOut_57()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "b8b2527d-45d8-4e8c-b00f-c1529ffbeacb", "Toggle_Component", new ContinueExecution(Relay_OnOut_57)) )
 			         return;
@@ -1902,9 +1902,9 @@ public class Paused : uScriptLogic
    
    private void Relay_OffOut_57()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "b8b2527d-45d8-4e8c-b00f-c1529ffbeacb", "Toggle_Component", new ContinueExecution(Relay_OffOut_57)) )
 			         return;
@@ -1918,9 +1918,9 @@ public class Paused : uScriptLogic
    
    private void Relay_ToggleOut_57()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "b8b2527d-45d8-4e8c-b00f-c1529ffbeacb", "Toggle_Component", new ContinueExecution(Relay_ToggleOut_57)) )
 			         return;
@@ -1934,9 +1934,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOn_57()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "b8b2527d-45d8-4e8c-b00f-c1529ffbeacb", "Toggle_Component", new ContinueExecution(Relay_TurnOn_57)) )
 			         return;
@@ -1956,9 +1956,9 @@ public class Paused : uScriptLogic
    
    private void Relay_TurnOff_57()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "b8b2527d-45d8-4e8c-b00f-c1529ffbeacb", "Toggle_Component", new ContinueExecution(Relay_TurnOff_57)) )
 			         return;
@@ -1976,9 +1976,9 @@ public class Paused : uScriptLogic
    
    private void Relay_Toggle_57()
    {
-       int index;
-       relayCallCount = (index = relayCallCount) + 1;
-       if (index < MaxRelayCallCount)
+       int previousCallCount;
+       relayCallCount = (previousCallCount = relayCallCount) + 1;
+       if (previousCallCount < MaxRelayCallCount)
        {
            if ( CheckDebugBreak( "b8b2527d-45d8-4e8c-b00f-c1529ffbeacb", "Toggle_Component", new ContinueExecution(Relay_Toggle_57)) )
 			         return;

@@ -17,9 +17,9 @@ public partial class Round : uScriptLogic
       bool br;
       // The count is read before it is incremented, so with a MaxRelayCallCount of 3 the relays
       // that see 0, 1 and 2 run, and the fourth logs the warning below and does nothing.
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          // A true result halts the chain here, and the delegate re-enters this same relay later.
          // The counter was already bumped above, so a break followed by a resume counts this node
@@ -52,9 +52,9 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_2()
 	{
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("912640a6-0ad2-4368-8b0d-15b2fda06e31", "Get_Preference_Key__Float_", new ContinueExecution(Relay_In_2)))
          {
@@ -131,9 +131,9 @@ public partial class Round : uScriptLogic
 	private void Relay_In_6()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("0601d6d2-d382-42ea-8dcb-24f9602d1229", "GameObject_Has_Tag", new ContinueExecution(Relay_In_6)))
          {
@@ -170,9 +170,9 @@ public partial class Round : uScriptLogic
       System.Collections.Generic.List<float> AList;
       System.Collections.Generic.List<float> BList;
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("a36e1586-f749-45cb-b464-bc9b7a1187f9", "Add_Float", new ContinueExecution(Relay_In_9)))
          {
@@ -261,9 +261,9 @@ public partial class Round : uScriptLogic
       System.Collections.Generic.List<float> AList;
       System.Collections.Generic.List<float> BList;
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("5b0fc05b-d9de-4be0-8934-9655c923a134", "Add_Float", new ContinueExecution(Relay_In_15)))
          {
@@ -297,9 +297,9 @@ public partial class Round : uScriptLogic
 	private void Relay_In_16()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("97411b29-e6ca-4ad5-8e53-a2b37be8c365", "GameObject_Has_Tag", new ContinueExecution(Relay_In_16)))
          {
@@ -334,9 +334,9 @@ public partial class Round : uScriptLogic
 	private void Relay_In_19()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("8066a91b-356d-4459-9688-60bbcf0cb055", "Set_Preference_Key__Float_", new ContinueExecution(Relay_In_19)))
          {
@@ -362,9 +362,9 @@ public partial class Round : uScriptLogic
 	private void Relay_In_20()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("f2706e5d-54dc-4cec-8bd9-fefd4014488b", "Set_Preference_Key__Float_", new ContinueExecution(Relay_In_20)))
          {
@@ -391,9 +391,9 @@ public partial class Round : uScriptLogic
 	private void Relay_In_21()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("d6bb0885-b8ed-4386-9fde-4a00c521d3ef", "Save_Preferences", new ContinueExecution(Relay_In_21)))
          {
@@ -418,9 +418,9 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_Loaded_22()
 	{
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("71cd71e7-634f-4098-89b8-c98d480d7f2c", "Load_Level_By_Index", new ContinueExecution(Relay_Loaded_22)))
          {
@@ -439,9 +439,9 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_22()
 	{
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("71cd71e7-634f-4098-89b8-c98d480d7f2c", "Load_Level_By_Index", new ContinueExecution(Relay_In_22)))
          {
@@ -495,9 +495,9 @@ public partial class Round : uScriptLogic
 	private void Relay_In_24()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("5ab1560b-9948-41d1-a456-8a263681dbed", "Float_To_String", new ContinueExecution(Relay_In_24)))
          {
@@ -526,9 +526,9 @@ public partial class Round : uScriptLogic
 	private void Relay_In_27()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("32519844-190c-42f9-9776-1a40ee8124c7", "Float_To_String", new ContinueExecution(Relay_In_27)))
          {
@@ -555,9 +555,9 @@ public partial class Round : uScriptLogic
 	private void Relay_ShowLabel_30()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("5acdb25e-f010-44e0-ad21-6ae490e653a1", "Print_Text", new ContinueExecution(Relay_ShowLabel_30)))
          {
@@ -584,9 +584,9 @@ public partial class Round : uScriptLogic
 	private void Relay_HideLabel_30()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("5acdb25e-f010-44e0-ad21-6ae490e653a1", "Print_Text", new ContinueExecution(Relay_HideLabel_30)))
          {
@@ -611,9 +611,9 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_ShowLabel_32()
 	{
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("c32a5957-7904-4c54-adc3-bda984976132", "Print_Text", new ContinueExecution(Relay_ShowLabel_32)))
          {
@@ -630,9 +630,9 @@ public partial class Round : uScriptLogic
 
 	private void Relay_HideLabel_32()
 	{
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("c32a5957-7904-4c54-adc3-bda984976132", "Print_Text", new ContinueExecution(Relay_HideLabel_32)))
          {
@@ -683,9 +683,9 @@ public partial class Round : uScriptLogic
 	private void Relay_In_35()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("a3134bf7-ba61-42d8-a7bf-a24d5a44996f", "Compare_Float", new ContinueExecution(Relay_In_35)))
          {
@@ -740,9 +740,9 @@ public partial class Round : uScriptLogic
 	private void Relay_In_38()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("ab48b7d9-a638-4b4a-aab2-0fad84e3a714", "Compare_Float", new ContinueExecution(Relay_In_38)))
          {
@@ -769,9 +769,9 @@ public partial class Round : uScriptLogic
 	private void Relay_In_40()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("a9bc121b-96ec-4d06-8be6-498a5681e9cf", "Delay", new ContinueExecution(Relay_In_40)))
          {
@@ -802,9 +802,9 @@ public partial class Round : uScriptLogic
 	private void Relay_Stop_40()
 	{
       bool br;
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          if (CheckDebugBreak("a9bc121b-96ec-4d06-8be6-498a5681e9cf", "Delay", new ContinueExecution(Relay_Stop_40)))
          {
@@ -829,9 +829,9 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_DrivenDelay_40()
 	{
-      int iterations = relayCallCount;
-      relayCallCount = iterations + 1;
-      if (iterations < MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount + 1;
+      if (previousCallCount < MaxRelayCallCount)
       {
          // The flag is overwritten with the poll's result, so polling continues only while
          // DrivenDelay() keeps returning true.

@@ -512,13 +512,13 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_1()
    {
-      int debugOutCount;
-      // debugOutCount keeps the count from before this call. The limit test uses that old value,
+      int previousCallCount;
+      // previousCallCount keeps the count from before this call. The limit test uses that old value,
       // so a chain runs MaxRelayCallCount steps before the warning branch is taken.
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
       // When the limit is reached, nothing further happens in this chain. The node is skipped and
       // only a warning is logged, so later steps never run.
-      if ( debugOutCount < MaxRelayCallCount)
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "48b689fc-7da4-4468-ac99-9c4318f3d4cd", "Input_Events_Filter", Relay_In_1 ) )
          {
@@ -543,9 +543,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_Out_2()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "5a710ea9-47ba-436c-ba01-84bb14dff385", "Set_Animation_Speed", Relay_Out_2 ) )
          {
@@ -564,9 +564,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_2()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "5a710ea9-47ba-436c-ba01-84bb14dff385", "Set_Animation_Speed", Relay_In_2 ) )
          {
@@ -621,9 +621,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_6()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "47d56565-4ed6-473f-9765-598e8cb59c9e", "Set_Preference_Key__Bool_", Relay_In_6 ) )
          {
@@ -641,9 +641,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_7()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "beafbffb-12f0-4536-bbf9-18beffdfb21c", "Set_Preference_Key__Bool_", Relay_In_7 ) )
          {
@@ -683,9 +683,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_9()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "9af9c664-fd04-4aa5-8f32-c74675cec1d2", "Get_Preference_Key__Bool_", Relay_In_9 ) )
          {
@@ -715,9 +715,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_10()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "b3761b71-0de6-4052-a853-3a53f2b38178", "Compare_Bool", Relay_In_10 ) )
          {
@@ -745,9 +745,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_12()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "8361ae48-3fb7-4050-9aeb-cfbf940c0f08", "Set_Preference_Key__Bool_", Relay_In_12 ) )
          {
@@ -772,9 +772,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_13()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "4f9fb32b-7102-495e-8f5f-41de51cb6eb7", "Delay", Relay_In_13 ) )
          {
@@ -802,9 +802,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_Stop_13()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "4f9fb32b-7102-495e-8f5f-41de51cb6eb7", "Delay", Relay_Stop_13 ) )
          {
@@ -830,9 +830,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_DrivenDelay_13()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          // The flag is replaced by what DrivenDelay returns. A false result marks the delay as no
          // longer driven.
@@ -853,9 +853,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_14()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "5f5d1b77-1e07-41a1-863e-436de43ae8ce", "Set_Preference_Key__Bool_", Relay_In_14 ) )
          {
@@ -874,9 +874,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_15()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "bd421c90-9aee-4a48-8959-e70472f2ad5c", "Delay", Relay_In_15 ) )
          {
@@ -902,9 +902,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_Stop_15()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "bd421c90-9aee-4a48-8959-e70472f2ad5c", "Delay", Relay_Stop_15 ) )
          {
@@ -928,9 +928,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_DrivenDelay_15()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          // This poll continues into Relay_In_25 only when the delay is both active and finished.
          logic_uScriptAct_Delay_DrivenDelay_15 = logic_uScriptAct_Delay_uScriptAct_Delay_15.DrivenDelay();
@@ -948,9 +948,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_17()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "eb7ddc49-4fab-4c91-af1b-da638152d0d6", "Compare_Bool", Relay_In_17 ) )
          {
@@ -977,9 +977,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_In_18()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "19788d60-c2c6-4499-b730-92e2a66731b3", "Input_Events_Filter", Relay_In_18 ) )
          {
@@ -1015,9 +1015,9 @@ public partial class change_rotation : uScriptLogic
 
    void Relay_Out_21()
    {
-      int debugOutCount;
-      relayCallCount = (debugOutCount=relayCallCount) + 1;
-      if ( debugOutCount < MaxRelayCallCount)
+      int previousCallCount;
+      relayCallCount = (previousCallCount=relayCallCount) + 1;
+      if ( previousCallCount < MaxRelayCallCount)
       {
          if ( CheckDebugBreak( "d2355788-29dd-4d26-b3da-379dc1220c07", "Set_Animation_Speed", Relay_Out_21 ) )
          {

@@ -6,12 +6,12 @@ public partial class change_rotation : uScriptLogic
 {
     private void Relay_Stop_285()
     {
-        int num;
+        int previousCallCount;
         // Post-increment: the limit is tested against the count before this call. With
         // MaxRelayCallCount at 3, calls one to three run and the fourth logs. The counter still
         // grows on rejected calls, and nothing in this class lowers it.
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             // Nodes reached through this call are skipped whenever a break is pending or is
             // started here, and they run only when the saved continuation calls back.
@@ -46,9 +46,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_285()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             // The stored flag is overwritten by the poll result. A false result stops the flag
             // from being true until In or Stop sets it again.
@@ -72,9 +72,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_In_286()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("97400760-b6b7-4eb9-914c-eb0a1993ec9f", "Set_Preference_Key__Bool_", new change_rotation.ContinueExecution(this.Relay_In_286)))
             {
@@ -95,9 +95,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_In_287()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("2276bf93-50f0-4d1c-af9d-ab685ab8a2da", "Set_Preference_Key__Bool_", new change_rotation.ContinueExecution(this.Relay_In_287)))
             {
@@ -124,9 +124,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_In_288()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("9564f033-28ce-4b72-8e37-6458b98038c7", "Delay", new change_rotation.ContinueExecution(this.Relay_In_288)))
             {
@@ -155,9 +155,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_Stop_288()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("9564f033-28ce-4b72-8e37-6458b98038c7", "Delay", new change_rotation.ContinueExecution(this.Relay_Stop_288)))
             {
@@ -183,9 +183,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_288()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             this.logic_uScriptAct_Delay_DrivenDelay_288 = this.logic_uScriptAct_Delay_uScriptAct_Delay_288.DrivenDelay();
             if (this.logic_uScriptAct_Delay_DrivenDelay_288 && this.logic_uScriptAct_Delay_uScriptAct_Delay_288.AfterDelay)
@@ -205,9 +205,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_In_289()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("879281bb-d7fd-4232-86b9-295f6b06c064", "Set_Preference_Key__Bool_", new change_rotation.ContinueExecution(this.Relay_In_289)))
             {
@@ -231,9 +231,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_In_290()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("720cc1e8-1b70-423e-a277-bda381acf781", "Delay", new change_rotation.ContinueExecution(this.Relay_In_290)))
             {
@@ -260,9 +260,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_Stop_290()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("720cc1e8-1b70-423e-a277-bda381acf781", "Delay", new change_rotation.ContinueExecution(this.Relay_Stop_290)))
             {
@@ -288,9 +288,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_290()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             this.logic_uScriptAct_Delay_DrivenDelay_290 = this.logic_uScriptAct_Delay_uScriptAct_Delay_290.DrivenDelay();
             if (this.logic_uScriptAct_Delay_DrivenDelay_290 && this.logic_uScriptAct_Delay_uScriptAct_Delay_290.AfterDelay)
@@ -310,9 +310,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_In_291()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("c479ccad-4487-454c-88d2-a5653afc68cc", "Delay", new change_rotation.ContinueExecution(this.Relay_In_291)))
             {
@@ -338,9 +338,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_Stop_291()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("c479ccad-4487-454c-88d2-a5653afc68cc", "Delay", new change_rotation.ContinueExecution(this.Relay_Stop_291)))
             {
@@ -365,9 +365,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_291()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             this.logic_uScriptAct_Delay_DrivenDelay_291 = this.logic_uScriptAct_Delay_uScriptAct_Delay_291.DrivenDelay();
             if (this.logic_uScriptAct_Delay_DrivenDelay_291 && this.logic_uScriptAct_Delay_uScriptAct_Delay_291.AfterDelay)
@@ -387,9 +387,9 @@ public partial class change_rotation : uScriptLogic
     /// </summary>
     private void Relay_In_292()
     {
-        int num;
-        this.relayCallCount = (num = this.relayCallCount) + 1;
-        if (num < MaxRelayCallCount)
+        int previousCallCount;
+        this.relayCallCount = (previousCallCount = this.relayCallCount) + 1;
+        if (previousCallCount < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("453fdd3f-46d6-4601-a35c-c4c22b11b2a6", "Set_Preference_Key__Bool_", new change_rotation.ContinueExecution(this.Relay_In_292)))
             {

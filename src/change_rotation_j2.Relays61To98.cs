@@ -34,13 +34,13 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_64 ()
    {
-      // The post-increment means loopRelayCalls is the count before this call. With a limit of N,
+      // The post-increment means previousCallCount is the count before this call. With a limit of N,
       // calls 0 through N-1 run and call N is refused. The counter is bumped even if the debug
       // break below returns early, so every paused-and-resumed pass uses up one more slot.
-      int loopRelayCalls = relayCallCount++;
+      int previousCallCount = relayCallCount++;
       // Past the limit, the signal is dropped and only an error is logged. Nothing after this node
       // runs for that chain.
-      if ( loopRelayCalls < MaxRelayCallCount )
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "58a4a154-c37c-4625-9189-76b90e0ec871", "Compare_Bool", new ContinueExecution( this.Relay_In_64 ) ) )
          {
@@ -67,8 +67,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_65 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "c8c83b69-a899-47ec-b342-8d216ff725c1", "Compare_Bool", new ContinueExecution( this.Relay_In_65 ) ) )
          {
@@ -98,8 +98,8 @@ public partial class change_rotation_j2 : uScriptLogic
    /// </summary>
    private void Relay_Out_67 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "a100584f-2986-445b-9063-27c5366213fc", "Set_Animation_Speed", new ContinueExecution( this.Relay_Out_67 ) ) )
          {
@@ -116,8 +116,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_67 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "a100584f-2986-445b-9063-27c5366213fc", "Set_Animation_Speed", new ContinueExecution( this.Relay_In_67 ) ) )
          {
@@ -150,8 +150,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_68 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "33939d0a-f965-4800-802d-0aed29fca6fb", "Input_Events_Filter", new ContinueExecution( this.Relay_In_68 ) ) )
          {
@@ -175,8 +175,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_70 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "1f092949-92d7-4ceb-99ae-821b05944589", "Get_Animation_State", new ContinueExecution( this.Relay_In_70 ) ) )
          {
@@ -235,8 +235,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_73 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "c9e5ea49-4573-4d91-b36f-e1f31c56c619", "Input_Events_Filter", new ContinueExecution( this.Relay_In_73 ) ) )
          {
@@ -260,8 +260,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_Out_74 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "ae683150-880a-4feb-9168-d07f917af469", "Set_Animation_Speed", new ContinueExecution( this.Relay_Out_74 ) ) )
          {
@@ -278,8 +278,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_74 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "ae683150-880a-4feb-9168-d07f917af469", "Set_Animation_Speed", new ContinueExecution( this.Relay_In_74 ) ) )
          {
@@ -304,8 +304,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_76 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "1a08185f-d28c-45e0-b2c4-df0ac383f2db", "Delay", new ContinueExecution( this.Relay_In_76 ) ) )
          {
@@ -332,8 +332,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_Stop_76 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "1a08185f-d28c-45e0-b2c4-df0ac383f2db", "Delay", new ContinueExecution( this.Relay_Stop_76 ) ) )
          {
@@ -360,8 +360,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_DrivenDelay_76 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          // DrivenDelay() both advances the delay and reports whether it is still running. Its
          // result overwrites the flag, so once it returns false the polling ends.
@@ -381,8 +381,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_Out_78 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "4634d100-6e74-49fb-a145-167556a5fca9", "Set_Animation_Speed", new ContinueExecution( this.Relay_Out_78 ) ) )
          {
@@ -400,8 +400,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_78 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "4634d100-6e74-49fb-a145-167556a5fca9", "Set_Animation_Speed", new ContinueExecution( this.Relay_In_78 ) ) )
          {
@@ -466,8 +466,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_82 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "db308001-d0fb-46eb-be17-5f2634b294b9", "Input_Events_Filter", new ContinueExecution( this.Relay_In_82 ) ) )
          {
@@ -490,8 +490,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_83 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "41a7878a-eed0-41b8-913f-2d76563449db", "Set_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_83 ) ) )
          {
@@ -510,8 +510,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_84 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "64824f47-0401-41a2-a9a7-5d2a43125f91", "Set_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_84 ) ) )
          {
@@ -529,8 +529,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_85 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "41dfa15b-1e9d-4cf6-82f8-ae54d4af6d44", "Set_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_85 ) ) )
          {
@@ -548,8 +548,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_86 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "28112a98-1777-4314-a116-147679a86ac9", "Set_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_86 ) ) )
          {
@@ -567,8 +567,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_87 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "6d1cdcc3-ad85-4330-a6bd-4b7b4fe2bd0e", "Get_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_87 ) ) )
          {
@@ -596,8 +596,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_89 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "85870042-1593-4c5f-bfcd-de108455fb01", "Get_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_89 ) ) )
          {
@@ -622,8 +622,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_91 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "5c1ea944-2f8f-4c3b-99eb-5513301e43b8", "Set_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_91 ) ) )
          {
@@ -647,8 +647,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_92 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "b48930d1-2979-4f5e-87d4-ec30c62fab3a", "Set_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_92 ) ) )
          {
@@ -666,8 +666,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_93 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "595350a6-4c5d-45ea-acd3-61353d4c22d4", "Compare_Bool", new ContinueExecution( this.Relay_In_93 ) ) )
          {
@@ -693,8 +693,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_94 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "8a7c6aba-8b5f-4472-9ae7-878514a95d3c", "Get_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_94 ) ) )
          {
@@ -720,8 +720,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_96 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "650ce2e2-0db9-4e63-ae20-2798631bb267", "Compare_Bool", new ContinueExecution( this.Relay_In_96 ) ) )
          {
@@ -745,8 +745,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_97 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "3c4f3b95-8bda-479b-8719-b0a1b9fd360d", "Set_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_97 ) ) )
          {
@@ -769,8 +769,8 @@ public partial class change_rotation_j2 : uScriptLogic
 
    private void Relay_In_98 ()
    {
-      int loopRelayCalls = relayCallCount++;
-      if ( loopRelayCalls < MaxRelayCallCount )
+      int previousCallCount = relayCallCount++;
+      if ( previousCallCount < MaxRelayCallCount )
       {
          if ( CheckDebugBreak( "0a1f2f6d-2304-4623-8ab7-62c30ce7c38f", "Set_Preference_Key__Bool_", new ContinueExecution( this.Relay_In_98 ) ) )
          {

@@ -439,11 +439,11 @@ public partial class sprite_apparition : uScriptLogic
    private void Relay_In_1()
    {
       // Recursion guard: the pre-increment value is compared, so with MaxRelayCallCount = 100 the
-      // hundredth relay since the last reset (index 99) still runs and the next one logs and
+      // hundredth relay since the last reset (previousCallCount 99) still runs and the next one logs and
       // returns.
-      int index = relayCallCount;
+      int previousCallCount = relayCallCount;
       ++relayCallCount;
-      if (index >= MaxRelayCallCount)
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Debug);
          return;
@@ -477,9 +477,9 @@ public partial class sprite_apparition : uScriptLogic
    /// </summary>
    private void Relay_In_2()
    {
-      int index = relayCallCount;
+      int previousCallCount = relayCallCount;
       ++relayCallCount;
-      if (index >= MaxRelayCallCount)
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Debug);
          return;
@@ -501,9 +501,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_4()
    {
-      int index = relayCallCount;
+      int previousCallCount = relayCallCount;
       ++relayCallCount;
-      if (index >= MaxRelayCallCount)
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Debug);
          return;
@@ -521,9 +521,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_5()
    {
-      int index = relayCallCount;
+      int previousCallCount = relayCallCount;
       ++relayCallCount;
-      if (index >= MaxRelayCallCount)
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Debug);
          return;
@@ -539,9 +539,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_6()
    {
-      int index = relayCallCount;
+      int previousCallCount = relayCallCount;
       ++relayCallCount;
-      if (index >= MaxRelayCallCount)
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Debug);
          return;
@@ -557,9 +557,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_7()
    {
-      int index = relayCallCount;
+      int previousCallCount = relayCallCount;
       ++relayCallCount;
-      if (index >= MaxRelayCallCount)
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Debug);
          return;
@@ -575,9 +575,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_8()
    {
-      int index = relayCallCount;
+      int previousCallCount = relayCallCount;
       ++relayCallCount;
-      if (index >= MaxRelayCallCount)
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Debug);
          return;

@@ -9,14 +9,14 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_111()
    {
-      int trackRelayCountVariable = 0;
+      int previousCallCount = 0;
       // The old count is captured before the increment, so the check passes while fewer than
       // MaxRelayCallCount relays have run. Every Relay_In node in this class adds to the same
       // relayCallCount, and nothing here resets it, so the limit applies to all of them together.
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
       // Once the limit is reached, the sprite is left as it was and only an error is logged. This
       // stops a graph cycle from recursing without end.
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      if ((previousCallCount < MaxRelayCallCount))
       {
          // If a debug break is pending, the node stops here and hands back itself as the
          // continuation. Resuming re-enters this method and counts it again, so each break uses up
@@ -45,9 +45,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_115()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("0756c5c2-8274-43ba-9925-6268f2647f80", "Set_Sprite", new ContinueExecution(this.Relay_In_115)))
          {
@@ -68,9 +68,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_117()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("2162197e-f10a-4dfe-8f6b-914423615ec9", "Set_Sprite", new ContinueExecution(this.Relay_In_117)))
          {
@@ -91,9 +91,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_123()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("9f07c52b-f6a1-4d4f-97ef-46ecdbc9e946", "Set_Sprite", new ContinueExecution(this.Relay_In_123)))
          {
@@ -114,9 +114,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_124()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("6f451434-f81b-4856-9418-19ea954470df", "Set_Sprite", new ContinueExecution(this.Relay_In_124)))
          {
@@ -137,9 +137,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_130()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("9dae6335-7d7b-4013-8c48-793c5dc5ed09", "Set_Sprite", new ContinueExecution(this.Relay_In_130)))
          {
@@ -160,9 +160,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_136()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("3d64324b-fb1c-49ea-9172-948d6229078b", "Set_Sprite", new ContinueExecution(this.Relay_In_136)))
          {
@@ -183,9 +183,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_138()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("b8158143-4490-47a0-92cd-e810a9db5941", "Set_Sprite", new ContinueExecution(this.Relay_In_138)))
          {
@@ -209,9 +209,9 @@ public partial class sprite_apparition : uScriptLogic
       // trackSwitchValue stays false unless the comparison below runs and reports equality. A
       // pending debug break or the relay limit therefore selects no colour set.
       bool trackSwitchValue = false;
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("cff593a8-bfb6-40ce-8556-2190f016593a", "Compare_Int", new ContinueExecution(this.Relay_In_143)))
          {
@@ -251,9 +251,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_146()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("e38f3fb7-176e-4f9f-9037-fa2668879cc4", "Set_Sprite", new ContinueExecution(this.Relay_In_146)))
          {
@@ -274,9 +274,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_151()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("af779f85-2ff4-4cbf-a3cd-d0e9e89c3715", "Set_Sprite", new ContinueExecution(this.Relay_In_151)))
          {
@@ -298,9 +298,9 @@ public partial class sprite_apparition : uScriptLogic
    private void Relay_In_153()
    {
       bool trackSwitchValue = false;
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("b7bb5d2c-6685-4d21-8776-c546568b4123", "Compare_Int", new ContinueExecution(this.Relay_In_153)))
          {
@@ -336,9 +336,9 @@ public partial class sprite_apparition : uScriptLogic
    private void Relay_In_154()
    {
       bool trackSwitchValue = false;
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("a5bedb90-df90-476f-a832-2033fb0fc43a", "Compare_Int", new ContinueExecution(this.Relay_In_154)))
          {
@@ -372,9 +372,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_156()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("04432d3c-0402-4898-95ad-92f48d77a89f", "Set_Sprite", new ContinueExecution(this.Relay_In_156)))
          {
@@ -397,9 +397,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_157()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("46f6b8f1-6607-4677-a489-4f39e79ab4cb", "Set_Sprite", new ContinueExecution(this.Relay_In_157)))
          {
@@ -420,9 +420,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_159()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("cca102dd-c928-4e6c-a989-0a30a15bb409", "Set_Sprite", new ContinueExecution(this.Relay_In_159)))
          {
@@ -469,9 +469,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_163()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("47af68c2-9826-46b6-9190-c4e9031199da", "Set_Sprite", new ContinueExecution(this.Relay_In_163)))
          {
@@ -515,9 +515,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_173()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("ebfdcacf-56ae-44e9-9476-8f9593783c93", "Set_Sprite", new ContinueExecution(this.Relay_In_173)))
          {
@@ -538,9 +538,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_176()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("559076c3-c1ea-428d-bd57-35841eba0d21", "Set_Sprite", new ContinueExecution(this.Relay_In_176)))
          {
@@ -562,9 +562,9 @@ public partial class sprite_apparition : uScriptLogic
    private void Relay_In_185()
    {
       bool trackActOutput = false;
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("f4f9963c-ee01-49fb-84df-0488555f515e", "Get_Preference_Key__Int_", new ContinueExecution(this.Relay_In_185)))
          {
@@ -595,9 +595,9 @@ public partial class sprite_apparition : uScriptLogic
    private void Relay_In_186()
    {
       bool trackActOutput = false;
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("c8ff7cf0-d722-4249-9be1-bde36166c3ff", "Get_Preference_Key__Int_", new ContinueExecution(this.Relay_In_186)))
          {
@@ -624,9 +624,9 @@ public partial class sprite_apparition : uScriptLogic
    private void Relay_In_187()
    {
       bool trackActOutput = false;
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("077008bc-3d72-467c-ab44-2800ff4f3a17", "Get_Preference_Key__Int_", new ContinueExecution(this.Relay_In_187)))
          {
@@ -653,9 +653,9 @@ public partial class sprite_apparition : uScriptLogic
    private void Relay_In_188()
    {
       bool trackActOutput = false;
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("1b842be2-70f0-42de-b090-81225e890bdc", "Get_Preference_Key__Int_", new ContinueExecution(this.Relay_In_188)))
          {
@@ -681,9 +681,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_193()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("787d67ff-5d4d-4649-92c4-0173cb7ef9a1", "Set_Sprite", new ContinueExecution(this.Relay_In_193)))
          {
@@ -706,9 +706,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_197()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("c1c4c68b-09fb-4ef8-ab03-ee17242f9d13", "Set_Sprite", new ContinueExecution(this.Relay_In_197)))
          {
@@ -731,9 +731,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_200()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("348345d1-f906-46e4-aef7-8c007f1cf24b", "Set_Sprite", new ContinueExecution(this.Relay_In_200)))
          {
@@ -754,9 +754,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_204()
    {
-      int trackRelayCountVariable = 0;
-      relayCallCount = ((trackRelayCountVariable = relayCallCount) + 1);
-      if ((trackRelayCountVariable < MaxRelayCallCount))
+      int previousCallCount = 0;
+      relayCallCount = ((previousCallCount = relayCallCount) + 1);
+      if ((previousCallCount < MaxRelayCallCount))
       {
          if (CheckDebugBreak("efd395c0-91a0-4b29-9b78-26dccb76b091", "Set_Sprite", new ContinueExecution(this.Relay_In_204)))
          {

@@ -9,9 +9,9 @@ public partial class sprite_apparition : uScriptLogic
       // Every node entry bumps the shared relayCallCount before doing work, so each Set Sprite in
       // a colour branch uses one unit of the MaxRelayCallCount budget. Once the count reaches the
       // cap, this node logs and returns without changing the sprite.
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -57,9 +57,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_30()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -79,9 +79,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_33()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -101,9 +101,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_35()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -123,9 +123,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_42()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -161,9 +161,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_45()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -183,9 +183,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_46()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -210,9 +210,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_48()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -236,9 +236,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_51()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -276,9 +276,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_58()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -298,9 +298,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_59()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -320,9 +320,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_61()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -354,9 +354,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_67()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -376,9 +376,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_71()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -398,9 +398,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_72()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -420,9 +420,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_73()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -442,9 +442,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_79()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -468,9 +468,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_84()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -490,9 +490,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_85()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -512,9 +512,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_89()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -561,9 +561,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_92()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -583,9 +583,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_96()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -617,9 +617,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_99()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -639,9 +639,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_100()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -661,9 +661,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_102()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;
@@ -719,9 +719,9 @@ public partial class sprite_apparition : uScriptLogic
    
    private void Relay_In_110()
    {
-      int debugIndex = relayCallCount;
-      relayCallCount = debugIndex+1;
-      if (debugIndex >= MaxRelayCallCount)
+      int previousCallCount = relayCallCount;
+      relayCallCount = previousCallCount+1;
+      if (previousCallCount >= MaxRelayCallCount)
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript sprite_apparition.uscript at Set Sprite.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
          return;

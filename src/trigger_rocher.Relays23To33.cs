@@ -6,12 +6,12 @@ public partial class trigger_rocher : uScriptLogic
 
 void Relay_Stop_23()
 { bool test;
-int tempInt;
+int previousCallCount;
   // This is the loop guard. The count is raised first, and the old value is tested, so with
   // MaxRelayCallCount at 1000 the calls seeing 0 through 999 pass and the 1001st logs a severe
   // warning and returns. A refused call still raises the count.
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 // When CheckDebugBreak reports a break for this node's id, the node does nothing more on this
 // call.
 if (CheckDebugBreak(@"66cc0b7c-1ae2-407c-bddf-61fc161ad878",@"Delay", Relay_Stop_23)) return ;
@@ -30,9 +30,9 @@ if ( test == true )
 /// The driven path has the loop guard but no debug-break check, unlike In and Stop.
 /// </summary>
 void Relay_DrivenDelay_23()
-{ int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{ int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 logic_uScriptAct_Delay_DrivenDelay_23 = this.logic_uScriptAct_Delay_uScriptAct_Delay_23.DrivenDelay();
 // Both the driven result and AfterDelay must be true, so a driven tick before the delay has
 // finished fires nothing.
@@ -61,9 +61,9 @@ void Relay_OnFixedUpdate_24()
 
 void Relay_In_25()
 { bool test;
-int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"988e13cb-4db4-4dfb-b1d7-3e89a1739fc8",@"Delay", Relay_In_25)) return ;
 // In starts the delay with the stored duration and single-frame setting. The read of AfterDelay
 // that follows must come after this call.
@@ -77,9 +77,9 @@ Relay_TurnOff_50();}
 
 void Relay_Stop_25()
 { bool test;
-int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"988e13cb-4db4-4dfb-b1d7-3e89a1739fc8",@"Delay", Relay_Stop_25)) return ;
 // Stop can also fire the outputs, not only In. It does so whenever AfterDelay reads true right
 // after the call.
@@ -92,9 +92,9 @@ Relay_TurnOff_50();}
 }
 
 void Relay_DrivenDelay_25()
-{ int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{ int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 logic_uScriptAct_Delay_DrivenDelay_25 = this.logic_uScriptAct_Delay_uScriptAct_Delay_25.DrivenDelay();
 if ( logic_uScriptAct_Delay_DrivenDelay_25 == true && this.logic_uScriptAct_Delay_uScriptAct_Delay_25.AfterDelay == true )
 {Relay_TurnOn_29();
@@ -103,9 +103,9 @@ Relay_TurnOff_50();}
 
 void Relay_In_26()
 { bool test;
-int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"37919917-722a-4214-b2c4-f9c535df735b",@"Delay", Relay_In_26)) return ;
 // The same pattern applies here: a read of AfterDelay straight after In decides whether the
 // outputs fire now or wait for the driven path.
@@ -119,9 +119,9 @@ Relay_TurnOff_53();}
 
 void Relay_Stop_26()
 { bool test;
-int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"37919917-722a-4214-b2c4-f9c535df735b",@"Delay", Relay_Stop_26)) return ;
 this.logic_uScriptAct_Delay_uScriptAct_Delay_26.Stop(logic_uScriptAct_Delay_Duration_26, logic_uScriptAct_Delay_SingleFrame_26);
 logic_uScriptAct_Delay_DrivenDelay_26 = true;
@@ -132,9 +132,9 @@ Relay_TurnOff_53();}
 }
 
 void Relay_DrivenDelay_26()
-{ int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{ int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 logic_uScriptAct_Delay_DrivenDelay_26 = this.logic_uScriptAct_Delay_uScriptAct_Delay_26.DrivenDelay();
 if ( logic_uScriptAct_Delay_DrivenDelay_26 == true && this.logic_uScriptAct_Delay_uScriptAct_Delay_26.AfterDelay == true )
 {Relay_TurnOn_27();
@@ -145,30 +145,30 @@ Relay_TurnOff_53();}
 /// This output stub has no outgoing links, yet it still counts toward the loop limit.
 /// </summary>
 void Relay_OnOut_27()
-{int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"c598d082-8ffe-468c-ae30-0d210fb7913d",@"Toggle_Component", Relay_OnOut_27)) return ;
   }
 
 void Relay_OffOut_27()
-{int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"c598d082-8ffe-468c-ae30-0d210fb7913d",@"Toggle_Component", Relay_OffOut_27)) return ;
   }
 
 void Relay_ToggleOut_27()
-{int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"c598d082-8ffe-468c-ae30-0d210fb7913d",@"Toggle_Component", Relay_ToggleOut_27)) return ;
   }
 
 void Relay_TurnOn_27()
-{ int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{ int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"c598d082-8ffe-468c-ae30-0d210fb7913d",@"Toggle_Component", Relay_TurnOn_27)) return ;
 List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>();
 // The hook-up below runs whenever joueur1 differs from joueur1_previous or m_RegisteredForEvents
@@ -217,9 +217,9 @@ logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_27.TurnOn( logic_uSc
 }
 
 void Relay_TurnOff_27()
-{ int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{ int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"c598d082-8ffe-468c-ae30-0d210fb7913d",@"Toggle_Component", Relay_TurnOff_27)) return ;
 List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>();
 // This is the same hook-up as in Relay_TurnOn_27. Whichever of TurnOn, TurnOff or Toggle runs
@@ -260,9 +260,9 @@ logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_27.TurnOff( logic_uS
 }
 
 void Relay_Toggle_27()
-{ int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{ int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"c598d082-8ffe-468c-ae30-0d210fb7913d",@"Toggle_Component", Relay_Toggle_27)) return ;
 List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>();
 if (joueur1_previous != joueur1 || !m_RegisteredForEvents)
@@ -304,30 +304,30 @@ logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_27.Toggle( logic_uSc
 /// These three output stubs only count toward the loop limit and check for a break.
 /// </summary>
 void Relay_OnOut_29()
-{int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"8ad22291-9860-487e-ba54-10868d2d33af",@"Toggle_Component", Relay_OnOut_29)) return ;
   }
 
 void Relay_OffOut_29()
-{int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"8ad22291-9860-487e-ba54-10868d2d33af",@"Toggle_Component", Relay_OffOut_29)) return ;
   }
 
 void Relay_ToggleOut_29()
-{int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"8ad22291-9860-487e-ba54-10868d2d33af",@"Toggle_Component", Relay_ToggleOut_29)) return ;
   }
 
 void Relay_TurnOn_29()
-{ int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{ int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"8ad22291-9860-487e-ba54-10868d2d33af",@"Toggle_Component", Relay_TurnOn_29)) return ;
 List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>();
 // joueur2 is wired to the _4 handlers, while joueur1 uses the _10 handlers. Swapping them would
@@ -370,9 +370,9 @@ logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_29.TurnOn( logic_uSc
 }
 
 void Relay_TurnOff_29()
-{ int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{ int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"8ad22291-9860-487e-ba54-10868d2d33af",@"Toggle_Component", Relay_TurnOff_29)) return ;
 List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>();
 if (joueur2_previous != joueur2 || !m_RegisteredForEvents)
@@ -409,9 +409,9 @@ logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_29.TurnOff( logic_uS
 }
 
 void Relay_Toggle_29()
-{ int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{ int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"8ad22291-9860-487e-ba54-10868d2d33af",@"Toggle_Component", Relay_Toggle_29)) return ;
 List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>();
 if (joueur2_previous != joueur2 || !m_RegisteredForEvents)
@@ -449,9 +449,9 @@ logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_29.Toggle( logic_uSc
 
 void Relay_In_33()
 { bool test;
-int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"f83af398-f873-4f89-9ae0-635eebb29f8b",@"Delay", Relay_In_33)) return ;
 // The result of In is read from AfterDelay below rather than returned, so this call must stay
 // ahead of that read.
@@ -465,9 +465,9 @@ Relay_SetTrigger_34();}
 
 void Relay_Stop_33()
 { bool test;
-int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 if (CheckDebugBreak(@"f83af398-f873-4f89-9ae0-635eebb29f8b",@"Delay", Relay_Stop_33)) return ;
 this.logic_uScriptAct_Delay_uScriptAct_Delay_33.Stop(logic_uScriptAct_Delay_Duration_33, logic_uScriptAct_Delay_SingleFrame_33);
 logic_uScriptAct_Delay_DrivenDelay_33 = true;
@@ -478,9 +478,9 @@ Relay_SetTrigger_34();}
 }
 
 void Relay_DrivenDelay_33()
-{ int tempInt;
-  relayCallCount = (tempInt = relayCallCount) + 1;
-  if(tempInt >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
+{ int previousCallCount;
+  relayCallCount = (previousCallCount = relayCallCount) + 1;
+  if(previousCallCount >= MaxRelayCallCount) {uScriptDebug.Log(@"Possible infinite loop detected in uScript trigger_rocher.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Severe); return ;}
 logic_uScriptAct_Delay_DrivenDelay_33 = this.logic_uScriptAct_Delay_uScriptAct_Delay_33.DrivenDelay();
 if ( logic_uScriptAct_Delay_DrivenDelay_33 == true && this.logic_uScriptAct_Delay_uScriptAct_Delay_33.AfterDelay == true )
 {Relay_ResetTrigger_36();
