@@ -57,7 +57,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_243()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -72,8 +72,8 @@ public partial class Choice : uScriptLogic
          logic_uScriptAct_SetSprite_uScriptAct_SetSprite_243.In(logic_uScriptAct_SetSprite_Value_243, out logic_uScriptAct_SetSprite_Target_243);
          property_sprite_Detox_ScriptEditor_Parameter_sprite_244 = logic_uScriptAct_SetSprite_Target_243;
          property_sprite_Detox_ScriptEditor_Parameter_sprite_244_Set_Refresh();
-         flag = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_243.Out;
-         if (flag)
+         test = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_243.Out;
+         if (test)
          {
             Relay_In_250();
          }
@@ -86,7 +86,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_246()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -101,8 +101,8 @@ public partial class Choice : uScriptLogic
          property_sprite_Detox_ScriptEditor_Parameter_sprite_245_Set_Refresh();
          // The Sprite_flag_0 sprite goes to parameter 245, and a successful Out then chains to
          // Relay_In_240 for parameter 247. The two targets are updated one after the other.
-         flag = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_246.Out;
-         if (flag)
+         test = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_246.Out;
+         if (test)
          {
             Relay_In_240();
          }
@@ -136,7 +136,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_251()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -151,8 +151,8 @@ public partial class Choice : uScriptLogic
          property_sprite_Detox_ScriptEditor_Parameter_sprite_252_Set_Refresh();
          // The Sprite_flag_1 sprite goes to parameter 252 and then, through Relay_In_239, to
          // parameter 241. The second target is set only if the first node reports Out.
-         flag = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_251.Out;
-         if (flag)
+         test = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_251.Out;
+         if (test)
          {
             Relay_In_239();
          }
@@ -175,7 +175,7 @@ public partial class Choice : uScriptLogic
 
    private void Relay_In_263()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -187,8 +187,8 @@ public partial class Choice : uScriptLogic
          // The filter runs on every key event. Only a KeyDown of the configured key continues on
          // to the tag check; held keys and releases stop here.
          logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_263.In(logic_uScriptAct_OnInputEventFilter_KeyCode_263);
-         flag = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_263.KeyDown;
-         if (flag)
+         test = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_263.KeyDown;
+         if (test)
          {
             Relay_In_268();
          }
@@ -260,7 +260,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_268()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -279,10 +279,10 @@ public partial class Choice : uScriptLogic
          // moment the key was pressed.
          logic_uScriptCon_GameObjectHasTag_GameObject_268 = Hit_gj;
          logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_268.In(logic_uScriptCon_GameObjectHasTag_GameObject_268, logic_uScriptCon_GameObjectHasTag_Tag_268);
-         flag = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_268.HasAllTags;
+         test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_268.HasAllTags;
          // The fade Animator bool is set first, then Relay_In_296 runs. Both happen only if the
          // object under the cursor carries every tag that was asked for.
-         if (flag)
+         if (test)
          {
             Relay_SetBool_288();
             Relay_In_296();
@@ -426,7 +426,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_276()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -442,8 +442,8 @@ public partial class Choice : uScriptLogic
          Timer_int = logic_uScriptAct_SubtractInt_IntResult_276;
          // The text refresh and the next delay run only when the subtract node reports Out. If it
          // does not, Timer_on stays false and the countdown stops for good.
-         flag = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_276.Out;
-         if (flag)
+         test = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_276.Out;
+         if (test)
          {
             Relay_In_278();
          }
@@ -456,7 +456,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_278()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -473,8 +473,8 @@ public partial class Choice : uScriptLogic
          // The Set_Refresh call is what pushes the new string to its target. Assigning the field
          // alone changes nothing on screen.
          property_text_Detox_ScriptEditor_Parameter_text_279_Set_Refresh();
-         flag = logic_uScriptAct_IntToString_uScriptAct_IntToString_278.Out;
-         if (flag)
+         test = logic_uScriptAct_IntToString_uScriptAct_IntToString_278.Out;
+         if (test)
          {
             Relay_In_283();
          }
@@ -487,7 +487,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_281()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -498,8 +498,8 @@ public partial class Choice : uScriptLogic
          }
          logic_uScriptCon_CompareBool_Bool_281 = Timer_on;
          logic_uScriptCon_CompareBool_uScriptCon_CompareBool_281.In(logic_uScriptCon_CompareBool_Bool_281);
-         flag = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_281.True;
-         if (flag)
+         test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_281.True;
+         if (test)
          {
             // The True output leads to the False input of Set Bool 282. Clearing Timer_on before
             // the subtraction starts is what stops the next Update from starting a second tick
@@ -515,7 +515,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_True_282()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -526,8 +526,8 @@ public partial class Choice : uScriptLogic
          }
          logic_uScriptAct_SetBool_uScriptAct_SetBool_282.True(out logic_uScriptAct_SetBool_Target_282);
          Timer_on = logic_uScriptAct_SetBool_Target_282;
-         flag = logic_uScriptAct_SetBool_uScriptAct_SetBool_282.Out;
-         if (flag)
+         test = logic_uScriptAct_SetBool_uScriptAct_SetBool_282.Out;
+         if (test)
          {
             Relay_In_276();
          }
@@ -540,7 +540,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_False_282()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -551,8 +551,8 @@ public partial class Choice : uScriptLogic
          }
          logic_uScriptAct_SetBool_uScriptAct_SetBool_282.False(out logic_uScriptAct_SetBool_Target_282);
          Timer_on = logic_uScriptAct_SetBool_Target_282;
-         flag = logic_uScriptAct_SetBool_uScriptAct_SetBool_282.Out;
-         if (flag)
+         test = logic_uScriptAct_SetBool_uScriptAct_SetBool_282.Out;
+         if (test)
          {
             Relay_In_276();
          }
@@ -565,7 +565,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_283()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -579,8 +579,8 @@ public partial class Choice : uScriptLogic
          // the timer in this same call.
          logic_uScriptAct_Delay_uScriptAct_Delay_283.In(logic_uScriptAct_Delay_Duration_283, logic_uScriptAct_Delay_SingleFrame_283);
          logic_uScriptAct_Delay_DrivenDelay_283 = true;
-         flag = logic_uScriptAct_Delay_uScriptAct_Delay_283.AfterDelay;
-         if (flag)
+         test = logic_uScriptAct_Delay_uScriptAct_Delay_283.AfterDelay;
+         if (test)
          {
             Relay_True_284();
          }
@@ -593,7 +593,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_Stop_283()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -606,8 +606,8 @@ public partial class Choice : uScriptLogic
          // still reopen the countdown gate.
          logic_uScriptAct_Delay_uScriptAct_Delay_283.Stop(logic_uScriptAct_Delay_Duration_283, logic_uScriptAct_Delay_SingleFrame_283);
          logic_uScriptAct_Delay_DrivenDelay_283 = true;
-         flag = logic_uScriptAct_Delay_uScriptAct_Delay_283.AfterDelay;
-         if (flag)
+         test = logic_uScriptAct_Delay_uScriptAct_Delay_283.AfterDelay;
+         if (test)
          {
             Relay_True_284();
          }
@@ -708,7 +708,7 @@ public partial class Choice : uScriptLogic
    
    private void Relay_In_286()
    {
-      bool flag;
+      bool test;
       int previousCallCount;
       relayCallCount = (previousCallCount = relayCallCount) + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -721,8 +721,8 @@ public partial class Choice : uScriptLogic
          // exactly equals B, and it fires again on every frame the two stay equal.
          logic_uScriptCon_CompareInt_A_286 = Timer_int;
          logic_uScriptCon_CompareInt_uScriptCon_CompareInt_286.In(logic_uScriptCon_CompareInt_A_286, logic_uScriptCon_CompareInt_B_286);
-         flag = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_286.EqualTo;
-         if (flag)
+         test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_286.EqualTo;
+         if (test)
          {
             // These three run in sequence within the same frame, and each goes through the shared
             // relayCallCount guard.

@@ -14,7 +14,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_1()
 	{
-      bool br;
+      bool test;
       // The count is read before it is incremented, so with a MaxRelayCallCount of 3 the relays
       // that see 0, 1 and 2 run, and the fourth logs the warning below and does nothing.
       int previousCallCount = relayCallCount;
@@ -32,10 +32,10 @@ public partial class Round : uScriptLogic
          // The value read (or the default if the key is absent) replaces any in-memory score, so
          // this must run before anything adds to Player1_Score.
          Player1_Score = logic_uScriptAct_GetPreferenceKeyFloat_Value_1;
-         br = logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_1.Out;
+         test = logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_1.Out;
          // Player 2 is loaded only after player 1's read reports Out. If that output is false,
          // Player2_Score keeps whatever it held before.
-         if (br == true)
+         if (test == true)
          {
             Relay_In_2();
          }
@@ -130,7 +130,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_6()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -145,10 +145,10 @@ public partial class Round : uScriptLogic
          }
          logic_uScriptCon_GameObjectHasTag_GameObject_6 = local_8_UnityEngine_GameObject;
          logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_6.In(logic_uScriptCon_GameObjectHasTag_GameObject_6, logic_uScriptCon_GameObjectHasTag_Tag_6);
-         br = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_6.HasAllTags;
+         test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_6.HasAllTags;
          // All four follow-up relays fire in this order within the same frame. Each of them also
          // counts toward MaxRelayCallCount.
-         if (br == true)
+         if (test == true)
          {
             Relay_SetTrigger_45();
             Relay_Play_108();
@@ -169,7 +169,7 @@ public partial class Round : uScriptLogic
 	{
       System.Collections.Generic.List<float> AList;
       System.Collections.Generic.List<float> BList;
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -188,10 +188,10 @@ public partial class Round : uScriptLogic
          logic_uScriptAct_AddFloat_uScriptAct_AddFloat_9.In(logic_uScriptAct_AddFloat_A_9, logic_uScriptAct_AddFloat_B_9, out logic_uScriptAct_AddFloat_FloatResult_9, out logic_uScriptAct_AddFloat_IntResult_9);
          // Only the float result is kept. The integer result is ignored here.
          Player1_Score = logic_uScriptAct_AddFloat_FloatResult_9;
-         br = logic_uScriptAct_AddFloat_uScriptAct_AddFloat_9.Out;
+         test = logic_uScriptAct_AddFloat_uScriptAct_AddFloat_9.Out;
          // Both players' scores are written, not just player 1's. Each write leads on to
          // Relay_In_21, so one score change reaches Save Preferences and the delay node twice.
-         if (br == true)
+         if (test == true)
          {
             Relay_In_20();
             Relay_In_19();
@@ -260,7 +260,7 @@ public partial class Round : uScriptLogic
 	{
       System.Collections.Generic.List<float> AList;
       System.Collections.Generic.List<float> BList;
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -277,8 +277,8 @@ public partial class Round : uScriptLogic
          logic_uScriptAct_AddFloat_B_15 = BList.ToArray();
          logic_uScriptAct_AddFloat_uScriptAct_AddFloat_15.In(logic_uScriptAct_AddFloat_A_15, logic_uScriptAct_AddFloat_B_15, out logic_uScriptAct_AddFloat_FloatResult_15, out logic_uScriptAct_AddFloat_IntResult_15);
          Player2_Score = logic_uScriptAct_AddFloat_FloatResult_15;
-         br = logic_uScriptAct_AddFloat_uScriptAct_AddFloat_15.Out;
-         if (br == true)
+         test = logic_uScriptAct_AddFloat_uScriptAct_AddFloat_15.Out;
+         if (test == true)
          {
             Relay_In_20();
             Relay_In_19();
@@ -296,7 +296,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_16()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -311,8 +311,8 @@ public partial class Round : uScriptLogic
          }
          logic_uScriptCon_GameObjectHasTag_GameObject_16 = local_12_UnityEngine_GameObject;
          logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_16.In(logic_uScriptCon_GameObjectHasTag_GameObject_16, logic_uScriptCon_GameObjectHasTag_Tag_16);
-         br = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_16.HasAllTags;
-         if (br == true)
+         test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_16.HasAllTags;
+         if (test == true)
          {
             // These four relays fire in this order within the same frame.
             Relay_SetTrigger_44();
@@ -333,7 +333,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_19()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -344,8 +344,8 @@ public partial class Round : uScriptLogic
          }
          logic_uScriptAct_SetPreferenceKeyFloat_Value_19 = Player2_Score;
          logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_19.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_19, logic_uScriptAct_SetPreferenceKeyFloat_Value_19);
-         br = logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_19.Out;
-         if (br == true)
+         test = logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_19.Out;
+         if (test == true)
          {
             Relay_In_21();
          }
@@ -361,7 +361,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_20()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -372,8 +372,8 @@ public partial class Round : uScriptLogic
          }
          logic_uScriptAct_SetPreferenceKeyFloat_Value_20 = Player1_Score;
          logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_20.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_20, logic_uScriptAct_SetPreferenceKeyFloat_Value_20);
-         br = logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_20.Out;
-         if (br == true)
+         test = logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_20.Out;
+         if (test == true)
          {
             Relay_In_21();
          }
@@ -390,7 +390,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_21()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -400,8 +400,8 @@ public partial class Round : uScriptLogic
             return;
          }
          logic_uScriptAct_SavePreferences_uScriptAct_SavePreferences_21.In();
-         br = logic_uScriptAct_SavePreferences_uScriptAct_SavePreferences_21.Out;
-         if (br == true)
+         test = logic_uScriptAct_SavePreferences_uScriptAct_SavePreferences_21.Out;
+         if (test == true)
          {
             Relay_In_40();
          }
@@ -494,7 +494,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_24()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -508,8 +508,8 @@ public partial class Round : uScriptLogic
          // The label relays read this string, so a label shows whatever was formatted on the
          // latest update.
          local_player1_txt_System_String = logic_uScriptAct_FloatToString_Result_24;
-         br = logic_uScriptAct_FloatToString_uScriptAct_FloatToString_24.Out;
-         if (br == true)
+         test = logic_uScriptAct_FloatToString_uScriptAct_FloatToString_24.Out;
+         if (test == true)
          {
             Relay_In_27();
          }
@@ -525,7 +525,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_27()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -537,8 +537,8 @@ public partial class Round : uScriptLogic
          logic_uScriptAct_FloatToString_Target_27 = Player2_Score;
          logic_uScriptAct_FloatToString_uScriptAct_FloatToString_27.In(logic_uScriptAct_FloatToString_Target_27, logic_uScriptAct_FloatToString_StandardFormat_27, logic_uScriptAct_FloatToString_CustomFormat_27, logic_uScriptAct_FloatToString_CustomCulture_27, out logic_uScriptAct_FloatToString_Result_27);
          local_player2_txt_System_String = logic_uScriptAct_FloatToString_Result_27;
-         br = logic_uScriptAct_FloatToString_uScriptAct_FloatToString_27.Out;
-         if (br == true)
+         test = logic_uScriptAct_FloatToString_uScriptAct_FloatToString_27.Out;
+         if (test == true)
          {
             Relay_In_66();
          }
@@ -554,7 +554,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_ShowLabel_30()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -565,8 +565,8 @@ public partial class Round : uScriptLogic
          }
          logic_uScriptAct_PrintText_Text_30 = local_player1_txt_System_String;
          logic_uScriptAct_PrintText_uScriptAct_PrintText_30.ShowLabel(logic_uScriptAct_PrintText_Text_30, logic_uScriptAct_PrintText_FontSize_30, logic_uScriptAct_PrintText_FontStyle_30, logic_uScriptAct_PrintText_FontColor_30, logic_uScriptAct_PrintText_textAnchor_30, logic_uScriptAct_PrintText_EdgePadding_30, logic_uScriptAct_PrintText_time_30);
-         br = logic_uScriptAct_PrintText_uScriptAct_PrintText_30.Out;
-         if (br == true)
+         test = logic_uScriptAct_PrintText_uScriptAct_PrintText_30.Out;
+         if (test == true)
          {
             Relay_ShowLabel_32();
          }
@@ -583,7 +583,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_HideLabel_30()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -594,8 +594,8 @@ public partial class Round : uScriptLogic
          }
          logic_uScriptAct_PrintText_Text_30 = local_player1_txt_System_String;
          logic_uScriptAct_PrintText_uScriptAct_PrintText_30.HideLabel(logic_uScriptAct_PrintText_Text_30, logic_uScriptAct_PrintText_FontSize_30, logic_uScriptAct_PrintText_FontStyle_30, logic_uScriptAct_PrintText_FontColor_30, logic_uScriptAct_PrintText_textAnchor_30, logic_uScriptAct_PrintText_EdgePadding_30, logic_uScriptAct_PrintText_time_30);
-         br = logic_uScriptAct_PrintText_uScriptAct_PrintText_30.Out;
-         if (br == true)
+         test = logic_uScriptAct_PrintText_uScriptAct_PrintText_30.Out;
+         if (test == true)
          {
             Relay_ShowLabel_32();
          }
@@ -682,7 +682,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_35()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -693,8 +693,8 @@ public partial class Round : uScriptLogic
          }
          logic_uScriptCon_CompareFloat_A_35 = Player1_Score;
          logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_35.In(logic_uScriptCon_CompareFloat_A_35, logic_uScriptCon_CompareFloat_B_35);
-         br = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_35.GreaterThanOrEqualTo;
-         if (br == true)
+         test = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_35.GreaterThanOrEqualTo;
+         if (test == true)
          {
             Relay_In_114();
          }
@@ -739,7 +739,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_38()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -750,8 +750,8 @@ public partial class Round : uScriptLogic
          }
          logic_uScriptCon_CompareFloat_A_38 = Player2_Score;
          logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_38.In(logic_uScriptCon_CompareFloat_A_38, logic_uScriptCon_CompareFloat_B_38);
-         br = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_38.GreaterThanOrEqualTo;
-         if (br == true)
+         test = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_38.GreaterThanOrEqualTo;
+         if (test == true)
          {
             Relay_In_115();
          }
@@ -768,7 +768,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_In_40()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -781,10 +781,10 @@ public partial class Round : uScriptLogic
          // Marking the delay as driven lets Relay_DrivenDelay_40 poll it on later frames until the
          // wait ends.
          logic_uScriptAct_Delay_DrivenDelay_40 = true;
-         br = logic_uScriptAct_Delay_uScriptAct_Delay_40.AfterDelay;
+         test = logic_uScriptAct_Delay_uScriptAct_Delay_40.AfterDelay;
          // If the delay reports it is already finished, the level loads at once without waiting
          // for a poll.
-         if (br == true)
+         if (test == true)
          {
             Relay_In_22();
          }
@@ -801,7 +801,7 @@ public partial class Round : uScriptLogic
 	/// </summary>
 	private void Relay_Stop_40()
 	{
-      bool br;
+      bool test;
       int previousCallCount = relayCallCount;
       relayCallCount = previousCallCount + 1;
       if (previousCallCount < MaxRelayCallCount)
@@ -812,8 +812,8 @@ public partial class Round : uScriptLogic
          }
          logic_uScriptAct_Delay_uScriptAct_Delay_40.Stop(logic_uScriptAct_Delay_Duration_40, logic_uScriptAct_Delay_SingleFrame_40);
          logic_uScriptAct_Delay_DrivenDelay_40 = true;
-         br = logic_uScriptAct_Delay_uScriptAct_Delay_40.AfterDelay;
-         if (br == true)
+         test = logic_uScriptAct_Delay_uScriptAct_Delay_40.AfterDelay;
+         if (test == true)
          {
             Relay_In_22();
          }

@@ -1066,10 +1066,10 @@ public class Rounds : uScriptLogic
       System.Collections.Generic.List<System.Single> local_A_System_Single;
       System.Collections.Generic.List<System.Single> local_B_System_Single;
 
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1119,10 +1119,10 @@ public class Rounds : uScriptLogic
       System.Collections.Generic.List<System.Single> local_A_System_Single;
       System.Collections.Generic.List<System.Single> local_B_System_Single;
 
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1159,10 +1159,10 @@ public class Rounds : uScriptLogic
 
    private void Relay_In_6()
    {   
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1228,10 +1228,10 @@ public class Rounds : uScriptLogic
 
    private void Relay_In_8()
    {   
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1262,10 +1262,10 @@ public class Rounds : uScriptLogic
 
    private void Relay_ShowLabel_11()
    {   
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1296,10 +1296,10 @@ public class Rounds : uScriptLogic
    private void Relay_HideLabel_11()
    {   
       
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1328,10 +1328,10 @@ public class Rounds : uScriptLogic
    private void Relay_ShowLabel_13()
    {   
       
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1354,10 +1354,10 @@ public class Rounds : uScriptLogic
    private void Relay_HideLabel_13()
    {   
       
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1379,10 +1379,10 @@ public class Rounds : uScriptLogic
 
    private void Relay_True_15()
    {
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1405,10 +1405,10 @@ public class Rounds : uScriptLogic
 
    private void Relay_False_15()
    {
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1537,10 +1537,10 @@ public class Rounds : uScriptLogic
    /// </summary>
    private void Relay_In_22()
    {   
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1568,10 +1568,10 @@ public class Rounds : uScriptLogic
    private void Relay_In_23()
    {   
       
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1648,10 +1648,10 @@ public class Rounds : uScriptLogic
 
    private void Relay_True_31()
    {
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1674,10 +1674,10 @@ public class Rounds : uScriptLogic
 
    private void Relay_False_31()
    {
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1704,10 +1704,10 @@ public class Rounds : uScriptLogic
 
       System.Collections.Generic.List<UnityEngine.GameObject> local_Target_UnityEngine_GameObject;
 
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1779,10 +1779,10 @@ public class Rounds : uScriptLogic
 
       System.Collections.Generic.List<UnityEngine.GameObject> local_Target_UnityEngine_GameObject;
 
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1872,10 +1872,10 @@ public class Rounds : uScriptLogic
    /// </summary>
    private void Relay_In_38()
    {   
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -1941,10 +1941,10 @@ public class Rounds : uScriptLogic
    private void Relay_In_39()
    {   
       
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -2006,10 +2006,10 @@ public class Rounds : uScriptLogic
    private void Relay_In_46()
    {   
       
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -2039,10 +2039,10 @@ public class Rounds : uScriptLogic
 
    private void Relay_True_48()
    {
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -2063,10 +2063,10 @@ public class Rounds : uScriptLogic
 
    private void Relay_False_48()
    {
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -2096,10 +2096,10 @@ public class Rounds : uScriptLogic
 
       System.Collections.Generic.List<UnityEngine.GameObject> local_Target_UnityEngine_GameObject;
 
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 
@@ -2171,10 +2171,10 @@ public class Rounds : uScriptLogic
 
       System.Collections.Generic.List<UnityEngine.GameObject> local_Target_UnityEngine_GameObject;
 
-      bool nextRelayHasCountOut = false;
-      nextRelayHasCountOut = relayCallCount < MaxRelayCallCount;
+      bool underRelayLimit = false;
+      underRelayLimit = relayCallCount < MaxRelayCallCount;
 
-      if (nextRelayHasCountOut == true)
+      if (underRelayLimit == true)
       {
          relayCallCount++;
 

@@ -529,13 +529,11 @@ public partial class change_rotation : uScriptLogic
         {
             return true;
         }
-        bool flag = uScript_MasterComponent.FindBreakpoint(guid);
-        if (flag)
+        if (uScript_MasterComponent.FindBreakpoint(guid))
         {
             // A match means this call is the resume of a break already taken at this node.
             // Clearing the value lets the next pass through the node break again.
-            bool flag2 = uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid;
-            if (flag2)
+            if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
             {
                 uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
             }

@@ -458,10 +458,10 @@ public partial class coupdeboule : uScriptLogic
          return;
       }
       this.logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_83.In( this.logic_uScriptAct_OnInputEventFilter_KeyCode_83);
-      {bool bool_3_83 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_83.KeyDown;
+      {bool test = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_83.KeyDown;
          // Only the KeyDown output leads on to the counter; the filter's other outputs are not
          // followed here.
-         if (bool_3_83 ==  true )
+         if (test ==  true )
          {
             Relay_In_82();
          }}
@@ -484,11 +484,11 @@ public partial class coupdeboule : uScriptLogic
       // would otherwise hold a stale count.
       logic_uScriptCon_CompareInt_A_87 = local_count_j2_System_Int32;
       this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_87.In( this.logic_uScriptCon_CompareInt_A_87, logic_uScriptCon_CompareInt_B_87 );
-      {bool bool_True_87 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_87.GreaterThanOrEqualTo;
+      {bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_87.GreaterThanOrEqualTo;
          // The test is greater-or-equal, so a count that jumps past the threshold still ends the
          // event. Any later call with the count still at or above it fires the three steps again,
          // and nothing in this method resets the counter.
-         if (bool_True_87 ==  true )
+         if (test ==  true )
          {
             // These run in order: finishing animation trigger, then Toggle Component 120 off, then
             // the sound. Each is its own relay, and each adds to relayCallCount toward
