@@ -587,14 +587,14 @@ public class Attention_rocher : uScriptLogic
 			{
 				// The position node takes an array of targets, so the single marker is wrapped in
 				// a one-element list.
-				System.Collections.Generic.List<UnityEngine.GameObject> aux5 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+				System.Collections.Generic.List<UnityEngine.GameObject> targetList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			
 				if ((Attention_obj != Attention_obj_previous || m_RegisteredForEvents == false))
 				{
 					Attention_obj_previous = Attention_obj;
 				}
-				aux5.Add(Attention_obj);
-				logic_uScriptAct_SetGameObjectPosition_Target_14 = aux5.ToArray();
+				targetList.Add(Attention_obj);
+				logic_uScriptAct_SetGameObjectPosition_Target_14 = targetList.ToArray();
 			}
 			// An absolute position, not an offset (AsOffset is false), in world space (AsLocal is
 			// false).

@@ -557,10 +557,10 @@ public class Chute2 : uScriptLogic
       // and the move step are skipped once.
       if (m_ContinueExecution != null)
       {
-        var delayedSequence = m_ContinueExecution;
+        var continueExecution = m_ContinueExecution;
         m_ContinueExecution = null;
         m_Breakpoint = false;
-        delayedSequence();
+        continueExecution();
         return;
       }
       UpdateEditorValues();
@@ -638,8 +638,7 @@ public class Chute2 : uScriptLogic
           {
             uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
             UpdateEditorValues();
-            var msg = "uScript BREAK Node:" + name + " ((Time: " + Time.time;
-            Debug.Log(msg);
+            Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time);
             Debug.Break();
             // The continuation is the node method itself, so the node re-enters CheckDebugBreak
             // when it is replayed.

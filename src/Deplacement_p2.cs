@@ -222,16 +222,16 @@ public class Deplacement_p2 : uScriptLogic
             // again.
             if ( null != event_UnityEngine_GameObject_Instance_11 )
             {
-                uScript_Input rotKeyEventListener = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Input>( );
-                if ( null == rotKeyEventListener )
+                uScript_Input keyEventListener = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Input>( );
+                if ( null == keyEventListener )
                 {
                     // The listener component is created on the master when it is missing, so the
                     // event source always exists once a master does.
-                    rotKeyEventListener = event_UnityEngine_GameObject_Instance_11.AddComponent<uScript_Input>( );
+                    keyEventListener = event_UnityEngine_GameObject_Instance_11.AddComponent<uScript_Input>( );
                 }
-                if ( null != rotKeyEventListener )
+                if ( null != keyEventListener )
                 {
-                    rotKeyEventListener.KeyEvent += new uScript_Input.uScriptEventHandler( Instance_KeyEvent_11 );
+                    keyEventListener.KeyEvent += new uScript_Input.uScriptEventHandler( Instance_KeyEvent_11 );
                 }
             }
         }
@@ -240,14 +240,14 @@ public class Deplacement_p2 : uScriptLogic
             event_UnityEngine_GameObject_Instance_18 = uScript_MasterComponent.LatestMaster;
             if ( null != event_UnityEngine_GameObject_Instance_18 )
             {
-                uScript_Input rotKeyEventListener = event_UnityEngine_GameObject_Instance_18.GetComponent<uScript_Input>( );
-                if ( null == rotKeyEventListener )
+                uScript_Input keyEventListener = event_UnityEngine_GameObject_Instance_18.GetComponent<uScript_Input>( );
+                if ( null == keyEventListener )
                 {
-                    rotKeyEventListener = event_UnityEngine_GameObject_Instance_18.AddComponent<uScript_Input>( );
+                    keyEventListener = event_UnityEngine_GameObject_Instance_18.AddComponent<uScript_Input>( );
                 }
-                if ( null != rotKeyEventListener )
+                if ( null != keyEventListener )
                 {
-                    rotKeyEventListener.KeyEvent += new uScript_Input.uScriptEventHandler( Instance_KeyEvent_18 );
+                    keyEventListener.KeyEvent += new uScript_Input.uScriptEventHandler( Instance_KeyEvent_18 );
                 }
             }
         }
@@ -794,8 +794,7 @@ public class Deplacement_p2 : uScriptLogic
         // While paused, every other node also stops, so no graph work runs until Update resumes.
         if (m_Breakpoint) { return true; }
 
-        bool retVal = uScript_MasterComponent.FindBreakpoint(guid);
-        if ( retVal )
+        if ( uScript_MasterComponent.FindBreakpoint(guid) )
         {
             // CurrentBreakpoint matching this id means this is the resumed call. Clearing it lets
             // the node run and allows a later pass to break here again.

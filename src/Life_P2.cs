@@ -446,21 +446,21 @@ public class Life_P2 : uScriptLogic
 			event_UnityEngine_GameObject_Instance_5 = uScript_MasterComponent.LatestMaster;
 			if (null != event_UnityEngine_GameObject_Instance_5)
 			{
-				uScript_Update eventGated = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Update>();
+				uScript_Update eventListener = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Update>();
 				// If the master has no uScript_Update component yet, one is added here, so the
 				// first graph to register creates it.
-				if (null == eventGated)
+				if (null == eventListener)
 				{
-					eventGated = event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Update>();
+					eventListener = event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Update>();
 				}
-				if (null != eventGated)
+				if (null != eventListener)
 				{
 					// OnLateUpdate and OnFixedUpdate are subscribed only to keep the set symmetric
 					// with UnregisterEventListeners. Their relays only check for a breakpoint and
 					// do nothing else.
-					eventGated.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_5);
-					eventGated.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_5);
-					eventGated.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_5);
+					eventListener.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_5);
+					eventListener.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_5);
+					eventListener.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_5);
 				}
 			}
 		}
@@ -469,16 +469,16 @@ public class Life_P2 : uScriptLogic
 			event_UnityEngine_GameObject_Instance_13 = uScript_MasterComponent.LatestMaster;
 			if (null != event_UnityEngine_GameObject_Instance_13)
 			{
-				uScript_Update eventGated = event_UnityEngine_GameObject_Instance_13.GetComponent<uScript_Update>();
-				if (null == eventGated)
+				uScript_Update eventListener = event_UnityEngine_GameObject_Instance_13.GetComponent<uScript_Update>();
+				if (null == eventListener)
 				{
-					eventGated = event_UnityEngine_GameObject_Instance_13.AddComponent<uScript_Update>();
+					eventListener = event_UnityEngine_GameObject_Instance_13.AddComponent<uScript_Update>();
 				}
-				if (null != eventGated)
+				if (null != eventListener)
 				{
-					eventGated.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_13);
-					eventGated.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_13);
-					eventGated.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_13);
+					eventListener.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_13);
+					eventListener.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_13);
+					eventListener.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_13);
 				}
 			}
 		}
@@ -487,16 +487,16 @@ public class Life_P2 : uScriptLogic
 			event_UnityEngine_GameObject_Instance_15 = uScript_MasterComponent.LatestMaster;
 			if (null != event_UnityEngine_GameObject_Instance_15)
 			{
-				uScript_Update eventGated = event_UnityEngine_GameObject_Instance_15.GetComponent<uScript_Update>();
-				if (null == eventGated)
+				uScript_Update eventListener = event_UnityEngine_GameObject_Instance_15.GetComponent<uScript_Update>();
+				if (null == eventListener)
 				{
-					eventGated = event_UnityEngine_GameObject_Instance_15.AddComponent<uScript_Update>();
+					eventListener = event_UnityEngine_GameObject_Instance_15.AddComponent<uScript_Update>();
 				}
-				if (null != eventGated)
+				if (null != eventListener)
 				{
-					eventGated.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_15);
-					eventGated.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_15);
-					eventGated.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_15);
+					eventListener.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_15);
+					eventListener.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_15);
+					eventListener.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_15);
 				}
 			}
 		}
@@ -505,16 +505,16 @@ public class Life_P2 : uScriptLogic
 			event_UnityEngine_GameObject_Instance_38 = uScript_MasterComponent.LatestMaster;
 			if (null != event_UnityEngine_GameObject_Instance_38)
 			{
-				uScript_Update eventGated = event_UnityEngine_GameObject_Instance_38.GetComponent<uScript_Update>();
-				if (null == eventGated)
+				uScript_Update eventListener = event_UnityEngine_GameObject_Instance_38.GetComponent<uScript_Update>();
+				if (null == eventListener)
 				{
-					eventGated = event_UnityEngine_GameObject_Instance_38.AddComponent<uScript_Update>();
+					eventListener = event_UnityEngine_GameObject_Instance_38.AddComponent<uScript_Update>();
 				}
-				if (null != eventGated)
+				if (null != eventListener)
 				{
-					eventGated.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_38);
-					eventGated.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_38);
-					eventGated.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_38);
+					eventListener.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_38);
+					eventListener.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_38);
+					eventListener.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_38);
 				}
 			}
 		}
@@ -523,16 +523,16 @@ public class Life_P2 : uScriptLogic
 			event_UnityEngine_GameObject_Instance_40 = uScript_MasterComponent.LatestMaster;
 			if (null != event_UnityEngine_GameObject_Instance_40)
 			{
-				uScript_Update eventGated = event_UnityEngine_GameObject_Instance_40.GetComponent<uScript_Update>();
-				if (null == eventGated)
+				uScript_Update eventListener = event_UnityEngine_GameObject_Instance_40.GetComponent<uScript_Update>();
+				if (null == eventListener)
 				{
-					eventGated = event_UnityEngine_GameObject_Instance_40.AddComponent<uScript_Update>();
+					eventListener = event_UnityEngine_GameObject_Instance_40.AddComponent<uScript_Update>();
 				}
-				if (null != eventGated)
+				if (null != eventListener)
 				{
-					eventGated.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_40);
-					eventGated.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_40);
-					eventGated.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_40);
+					eventListener.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_40);
+					eventListener.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_40);
+					eventListener.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_40);
 				}
 			}
 		}
@@ -541,16 +541,16 @@ public class Life_P2 : uScriptLogic
 			event_UnityEngine_GameObject_Instance_42 = uScript_MasterComponent.LatestMaster;
 			if (null != event_UnityEngine_GameObject_Instance_42)
 			{
-				uScript_Update eventGated = event_UnityEngine_GameObject_Instance_42.GetComponent<uScript_Update>();
-				if (null == eventGated)
+				uScript_Update eventListener = event_UnityEngine_GameObject_Instance_42.GetComponent<uScript_Update>();
+				if (null == eventListener)
 				{
-					eventGated = event_UnityEngine_GameObject_Instance_42.AddComponent<uScript_Update>();
+					eventListener = event_UnityEngine_GameObject_Instance_42.AddComponent<uScript_Update>();
 				}
-				if (null != eventGated)
+				if (null != eventListener)
 				{
-					eventGated.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_42);
-					eventGated.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_42);
-					eventGated.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_42);
+					eventListener.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_42);
+					eventListener.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_42);
+					eventListener.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_42);
 				}
 			}
 		}

@@ -946,11 +946,11 @@ public class Nme_hit_p1 : uScriptLogic
             // hero_j1 has to be set, since GetComponent is called on it directly. An unset
             // reference throws here and stops the chain before the blood delay starts. A missing
             // Animator only skips the trigger and the chain goes on.
-            UnityEngine.Animator item_23 = hero_j1.GetComponent<UnityEngine.Animator>();
-            if (null != item_23)
+            UnityEngine.Animator animator = hero_j1.GetComponent<UnityEngine.Animator>();
+            if (null != animator)
             {
                // The Animator on hero_j1 needs a trigger parameter with exactly this name.
-               item_23.SetTrigger(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_23);
+               animator.SetTrigger(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_23);
             }
          }
          Relay_In_19();

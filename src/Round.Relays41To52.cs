@@ -51,7 +51,7 @@ public partial class Round : uScriptLogic
    {
       System.Collections.Generic.List<UnityEngine.GameObject> local_Targets_List = new System.Collections.Generic.List<UnityEngine.GameObject>();
       uScript_Trigger local_Target_Node_13_Component = null;
-      uScript_Trigger local_scripted_compontent_Component;
+      uScript_Trigger local_Trigger_Component;
       uScript_Trigger local_Target_Node_31_Component = null;
       bool local_Out_Value_ToggleComponent = (bool)false;
       int previousCallCount = relayCallCount++;
@@ -91,14 +91,14 @@ public partial class Round : uScriptLogic
          joueur1_previous = joueur1;
          if (null != joueur1)
          {
-            local_scripted_compontent_Component = (uScript_Trigger)joueur1.GetComponent<uScript_Trigger>();
+            local_Trigger_Component = (uScript_Trigger)joueur1.GetComponent<uScript_Trigger>();
             // A uScript_Trigger is added if one is missing, so joueur1 always ends up with a
             // trigger to subscribe to. This permanently adds a component to that GameObject.
-            if (null == local_scripted_compontent_Component)
+            if (null == local_Trigger_Component)
             {
-               local_scripted_compontent_Component = (uScript_Trigger)joueur1.AddComponent<uScript_Trigger>();
+               local_Trigger_Component = (uScript_Trigger)joueur1.AddComponent<uScript_Trigger>();
             }
-            local_Target_Node_31_Component = local_scripted_compontent_Component;
+            local_Target_Node_31_Component = local_Trigger_Component;
             if (null != local_Target_Node_31_Component)
             {
                local_Target_Node_31_Component.OnEnterTrigger += new uScript_Trigger.uScriptEventHandler(Instance_OnEnterTrigger_13);
@@ -131,7 +131,7 @@ public partial class Round : uScriptLogic
    {
       System.Collections.Generic.List<UnityEngine.GameObject> local_Targets_List = new System.Collections.Generic.List<UnityEngine.GameObject>();
       uScript_Trigger local_Target_Node_13_Component = null;
-      uScript_Trigger local_scripted_compontent_Component;
+      uScript_Trigger local_Trigger_Component;
       uScript_Trigger local_Target_Node_31_Component = null;
       bool local_Out_Value_ToggleComponent = (bool)false;
       int previousCallCount = relayCallCount++;
@@ -161,12 +161,12 @@ public partial class Round : uScriptLogic
          joueur1_previous = joueur1;
          if (null != joueur1)
          {
-            local_scripted_compontent_Component = (uScript_Trigger)joueur1.GetComponent<uScript_Trigger>();
-            if (null == local_scripted_compontent_Component)
+            local_Trigger_Component = (uScript_Trigger)joueur1.GetComponent<uScript_Trigger>();
+            if (null == local_Trigger_Component)
             {
-               local_scripted_compontent_Component = (uScript_Trigger)joueur1.AddComponent<uScript_Trigger>();
+               local_Trigger_Component = (uScript_Trigger)joueur1.AddComponent<uScript_Trigger>();
             }
-            local_Target_Node_31_Component = local_scripted_compontent_Component;
+            local_Target_Node_31_Component = local_Trigger_Component;
             if (null != local_Target_Node_31_Component)
             {
                local_Target_Node_31_Component.OnEnterTrigger += new uScript_Trigger.uScriptEventHandler(Instance_OnEnterTrigger_13);
@@ -193,7 +193,7 @@ public partial class Round : uScriptLogic
    {
       System.Collections.Generic.List<UnityEngine.GameObject> local_Targets_List = new System.Collections.Generic.List<UnityEngine.GameObject>();
       uScript_Trigger local_Target_Node_13_Component = null;
-      uScript_Trigger local_scripted_compontent_Component;
+      uScript_Trigger local_Trigger_Component;
       uScript_Trigger local_Target_Node_31_Component = null;
       bool local_Out_Value_ToggleComponent = (bool)false;
       int previousCallCount = relayCallCount++;
@@ -221,12 +221,12 @@ public partial class Round : uScriptLogic
          joueur1_previous = joueur1;
          if (null != joueur1)
          {
-            local_scripted_compontent_Component = (uScript_Trigger)joueur1.GetComponent<uScript_Trigger>();
-            if (null == local_scripted_compontent_Component)
+            local_Trigger_Component = (uScript_Trigger)joueur1.GetComponent<uScript_Trigger>();
+            if (null == local_Trigger_Component)
             {
-               local_scripted_compontent_Component = (uScript_Trigger)joueur1.AddComponent<uScript_Trigger>();
+               local_Trigger_Component = (uScript_Trigger)joueur1.AddComponent<uScript_Trigger>();
             }
-            local_Target_Node_31_Component = local_scripted_compontent_Component;
+            local_Target_Node_31_Component = local_Trigger_Component;
             if (null != local_Target_Node_31_Component)
             {
                local_Target_Node_31_Component.OnEnterTrigger += new uScript_Trigger.uScriptEventHandler(Instance_OnEnterTrigger_13);
@@ -352,7 +352,7 @@ public partial class Round : uScriptLogic
    {
       System.Collections.Generic.List<UnityEngine.GameObject> local_Targets_List = new System.Collections.Generic.List<UnityEngine.GameObject>();
       uScript_Trigger local_Target_Node_5_Component = null;
-      uScript_Trigger local_scripted_compontent_Component;
+      uScript_Trigger local_Trigger_Component;
       uScript_Trigger local_Target_Node_30_Component = null;
       bool local_Out_Value_ToggleComponent = (bool)false;
       int previousCallCount = relayCallCount++;
@@ -386,14 +386,14 @@ public partial class Round : uScriptLogic
          joueur2_previous = joueur2;
          if (null != joueur2)
          {
-            local_scripted_compontent_Component = (uScript_Trigger)joueur2.GetComponent<uScript_Trigger>();
-            if (null == local_scripted_compontent_Component)
+            local_Trigger_Component = (uScript_Trigger)joueur2.GetComponent<uScript_Trigger>();
+            if (null == local_Trigger_Component)
             {
                // A uScript_Trigger is added when joueur2 lacks one, so the subscription below
                // always has a target.
-               local_scripted_compontent_Component = (uScript_Trigger)joueur2.AddComponent<uScript_Trigger>();
+               local_Trigger_Component = (uScript_Trigger)joueur2.AddComponent<uScript_Trigger>();
             }
-            local_Target_Node_30_Component = local_scripted_compontent_Component;
+            local_Target_Node_30_Component = local_Trigger_Component;
             if (null != local_Target_Node_30_Component)
             {
                local_Target_Node_30_Component.OnEnterTrigger += new uScript_Trigger.uScriptEventHandler(Instance_OnEnterTrigger_5);
@@ -421,7 +421,7 @@ public partial class Round : uScriptLogic
    {
       System.Collections.Generic.List<UnityEngine.GameObject> local_Targets_List = new System.Collections.Generic.List<UnityEngine.GameObject>();
       uScript_Trigger local_Target_Node_5_Component = null;
-      uScript_Trigger local_scripted_compontent_Component;
+      uScript_Trigger local_Trigger_Component;
       uScript_Trigger local_Target_Node_30_Component = null;
       bool local_Out_Value_ToggleComponent = (bool)false;
       int previousCallCount = relayCallCount++;
@@ -449,12 +449,12 @@ public partial class Round : uScriptLogic
          joueur2_previous = joueur2;
          if (null != joueur2)
          {
-            local_scripted_compontent_Component = (uScript_Trigger)joueur2.GetComponent<uScript_Trigger>();
-            if (null == local_scripted_compontent_Component)
+            local_Trigger_Component = (uScript_Trigger)joueur2.GetComponent<uScript_Trigger>();
+            if (null == local_Trigger_Component)
             {
-               local_scripted_compontent_Component = (uScript_Trigger)joueur2.AddComponent<uScript_Trigger>();
+               local_Trigger_Component = (uScript_Trigger)joueur2.AddComponent<uScript_Trigger>();
             }
-            local_Target_Node_30_Component = local_scripted_compontent_Component;
+            local_Target_Node_30_Component = local_Trigger_Component;
             if (null != local_Target_Node_30_Component)
             {
                local_Target_Node_30_Component.OnEnterTrigger += new uScript_Trigger.uScriptEventHandler(Instance_OnEnterTrigger_5);
@@ -480,7 +480,7 @@ public partial class Round : uScriptLogic
    {
       System.Collections.Generic.List<UnityEngine.GameObject> local_Targets_List = new System.Collections.Generic.List<UnityEngine.GameObject>();
       uScript_Trigger local_Target_Node_5_Component = null;
-      uScript_Trigger local_scripted_compontent_Component;
+      uScript_Trigger local_Trigger_Component;
       uScript_Trigger local_Target_Node_30_Component = null;
       bool local_Out_Value_ToggleComponent = (bool)false;
       int previousCallCount = relayCallCount++;
@@ -508,12 +508,12 @@ public partial class Round : uScriptLogic
          joueur2_previous = joueur2;
          if (null != joueur2)
          {
-            local_scripted_compontent_Component = (uScript_Trigger)joueur2.GetComponent<uScript_Trigger>();
-            if (null == local_scripted_compontent_Component)
+            local_Trigger_Component = (uScript_Trigger)joueur2.GetComponent<uScript_Trigger>();
+            if (null == local_Trigger_Component)
             {
-               local_scripted_compontent_Component = (uScript_Trigger)joueur2.AddComponent<uScript_Trigger>();
+               local_Trigger_Component = (uScript_Trigger)joueur2.AddComponent<uScript_Trigger>();
             }
-            local_Target_Node_30_Component = local_scripted_compontent_Component;
+            local_Target_Node_30_Component = local_Trigger_Component;
             if (null != local_Target_Node_30_Component)
             {
                local_Target_Node_30_Component.OnEnterTrigger += new uScript_Trigger.uScriptEventHandler(Instance_OnEnterTrigger_5);

@@ -261,14 +261,14 @@ if (null == event_UnityEngine_GameObject_Instance_0 || m_RegisteredForEvents == 
   // again on the next call.
   event_UnityEngine_GameObject_Instance_0 = uScript_MasterComponent.LatestMaster;
   if (null != event_UnityEngine_GameObject_Instance_0) {
-    uScript_Global Global = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Global>();
+    uScript_Global globalComponent = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Global>();
     // The uScript_Global component is added when missing, so the start events can fire even if the
     // master was created without it.
-    if (null == Global) 
-       Global = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Global>();
-    if (null != Global) {
-      Global.uScriptStart += new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_0);
-      Global.uScriptLateStart += new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_0);
+    if (null == globalComponent) 
+       globalComponent = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Global>();
+    if (null != globalComponent) {
+      globalComponent.uScriptStart += new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_0);
+      globalComponent.uScriptLateStart += new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_0);
     }
   }
 }
@@ -279,91 +279,91 @@ if (null == event_UnityEngine_GameObject_Instance_23 || m_RegisteredForEvents ==
   // uScript_Update component carrying several sets of handlers, one set per node.
   event_UnityEngine_GameObject_Instance_23 = uScript_MasterComponent.LatestMaster;
   if (null != event_UnityEngine_GameObject_Instance_23) {
-    uScript_Update Update = event_UnityEngine_GameObject_Instance_23.GetComponent<uScript_Update>();
-    if (null == Update) 
-       Update = event_UnityEngine_GameObject_Instance_23.AddComponent<uScript_Update>();
-    if (null != Update) {
-      Update.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_23);
-      Update.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_23);
-      Update.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_23);
+    uScript_Update updateComponent = event_UnityEngine_GameObject_Instance_23.GetComponent<uScript_Update>();
+    if (null == updateComponent) 
+       updateComponent = event_UnityEngine_GameObject_Instance_23.AddComponent<uScript_Update>();
+    if (null != updateComponent) {
+      updateComponent.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_23);
+      updateComponent.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_23);
+      updateComponent.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_23);
     }
   }
 }
 if (null == event_UnityEngine_GameObject_Instance_34 || m_RegisteredForEvents == false) {
   event_UnityEngine_GameObject_Instance_34 = uScript_MasterComponent.LatestMaster;
   if (null != event_UnityEngine_GameObject_Instance_34) {
-    uScript_Update Update = event_UnityEngine_GameObject_Instance_34.GetComponent<uScript_Update>();
-    if (null == Update) 
-       Update = event_UnityEngine_GameObject_Instance_34.AddComponent<uScript_Update>();
-    if (null != Update) {
-      Update.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_34);
-      Update.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_34);
-      Update.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_34);
+    uScript_Update updateComponent = event_UnityEngine_GameObject_Instance_34.GetComponent<uScript_Update>();
+    if (null == updateComponent) 
+       updateComponent = event_UnityEngine_GameObject_Instance_34.AddComponent<uScript_Update>();
+    if (null != updateComponent) {
+      updateComponent.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_34);
+      updateComponent.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_34);
+      updateComponent.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_34);
     }
   }
 }
 if (null == event_UnityEngine_GameObject_Instance_37 || m_RegisteredForEvents == false) {
   event_UnityEngine_GameObject_Instance_37 = uScript_MasterComponent.LatestMaster;
   if (null != event_UnityEngine_GameObject_Instance_37) {
-    uScript_Update Update = event_UnityEngine_GameObject_Instance_37.GetComponent<uScript_Update>();
-    if (null == Update) 
-       Update = event_UnityEngine_GameObject_Instance_37.AddComponent<uScript_Update>();
-    if (null != Update) {
-      Update.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_37);
-      Update.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_37);
-      Update.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_37);
+    uScript_Update updateComponent = event_UnityEngine_GameObject_Instance_37.GetComponent<uScript_Update>();
+    if (null == updateComponent) 
+       updateComponent = event_UnityEngine_GameObject_Instance_37.AddComponent<uScript_Update>();
+    if (null != updateComponent) {
+      updateComponent.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_37);
+      updateComponent.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_37);
+      updateComponent.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_37);
     }
   }
 }
 if (null == event_UnityEngine_GameObject_Instance_54 || m_RegisteredForEvents == false) {
   event_UnityEngine_GameObject_Instance_54 = uScript_MasterComponent.LatestMaster;
   if (null != event_UnityEngine_GameObject_Instance_54) {
-    uScript_Update Update = event_UnityEngine_GameObject_Instance_54.GetComponent<uScript_Update>();
-    if (null == Update) 
-       Update = event_UnityEngine_GameObject_Instance_54.AddComponent<uScript_Update>();
-    if (null != Update) {
-      Update.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_54);
-      Update.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_54);
-      Update.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_54);
+    uScript_Update updateComponent = event_UnityEngine_GameObject_Instance_54.GetComponent<uScript_Update>();
+    if (null == updateComponent) 
+       updateComponent = event_UnityEngine_GameObject_Instance_54.AddComponent<uScript_Update>();
+    if (null != updateComponent) {
+      updateComponent.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_54);
+      updateComponent.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_54);
+      updateComponent.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_54);
     }
   }
 }
 if (null == event_UnityEngine_GameObject_Instance_60 || m_RegisteredForEvents == false) {
   event_UnityEngine_GameObject_Instance_60 = uScript_MasterComponent.LatestMaster;
   if (null != event_UnityEngine_GameObject_Instance_60) {
-    uScript_Update Update = event_UnityEngine_GameObject_Instance_60.GetComponent<uScript_Update>();
-    if (null == Update) 
-       Update = event_UnityEngine_GameObject_Instance_60.AddComponent<uScript_Update>();
-    if (null != Update) {
-      Update.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_60);
-      Update.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_60);
-      Update.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_60);
+    uScript_Update updateComponent = event_UnityEngine_GameObject_Instance_60.GetComponent<uScript_Update>();
+    if (null == updateComponent) 
+       updateComponent = event_UnityEngine_GameObject_Instance_60.AddComponent<uScript_Update>();
+    if (null != updateComponent) {
+      updateComponent.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_60);
+      updateComponent.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_60);
+      updateComponent.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_60);
     }
   }
 }
 if (null == event_UnityEngine_GameObject_Instance_82 || m_RegisteredForEvents == false) {
   event_UnityEngine_GameObject_Instance_82 = uScript_MasterComponent.LatestMaster;
   if (null != event_UnityEngine_GameObject_Instance_82) {
-    uScript_Update Update = event_UnityEngine_GameObject_Instance_82.GetComponent<uScript_Update>();
-    if (null == Update) 
-       Update = event_UnityEngine_GameObject_Instance_82.AddComponent<uScript_Update>();
-    if (null != Update) {
-      Update.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_82);
-      Update.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_82);
-      Update.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_82);
+    uScript_Update updateComponent = event_UnityEngine_GameObject_Instance_82.GetComponent<uScript_Update>();
+    if (null == updateComponent) 
+       updateComponent = event_UnityEngine_GameObject_Instance_82.AddComponent<uScript_Update>();
+    if (null != updateComponent) {
+      updateComponent.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_82);
+      updateComponent.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_82);
+      updateComponent.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_82);
     }
   }
 }
 if (null == event_UnityEngine_GameObject_Instance_83 || m_RegisteredForEvents == false) {
   event_UnityEngine_GameObject_Instance_83 = uScript_MasterComponent.LatestMaster;
   if (null != event_UnityEngine_GameObject_Instance_83) {
-    uScript_Update Update = event_UnityEngine_GameObject_Instance_83.GetComponent<uScript_Update>();
-    if (null == Update) 
-       Update = event_UnityEngine_GameObject_Instance_83.AddComponent<uScript_Update>();
-    if (null != Update) {
-      Update.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_83);
-      Update.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_83);
-      Update.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_83);
+    uScript_Update updateComponent = event_UnityEngine_GameObject_Instance_83.GetComponent<uScript_Update>();
+    if (null == updateComponent) 
+       updateComponent = event_UnityEngine_GameObject_Instance_83.AddComponent<uScript_Update>();
+    if (null != updateComponent) {
+      updateComponent.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_83);
+      updateComponent.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_83);
+      updateComponent.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_83);
     }
   }
 }
@@ -396,66 +396,66 @@ if (null != TriggerComponent) {
 // Master references are left in place after unhooking. A later sync only rebinds them when they
 // are null or when m_RegisteredForEvents is false.
 if (null != event_UnityEngine_GameObject_Instance_0) {
-uScript_Global Global = (uScript_Global)event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Global>();
-if (null != Global) {
-  Global.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_0);
-  Global.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_0);
+uScript_Global globalComponent = (uScript_Global)event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Global>();
+if (null != globalComponent) {
+  globalComponent.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_0);
+  globalComponent.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_0);
  }
 }
 if (null != event_UnityEngine_GameObject_Instance_23) {
-uScript_Update Update = (uScript_Update)event_UnityEngine_GameObject_Instance_23.GetComponent<uScript_Update>();
-if (null != Update) {
-  Update.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_23);
-  Update.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_23);
-  Update.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_23);
+uScript_Update updateComponent = (uScript_Update)event_UnityEngine_GameObject_Instance_23.GetComponent<uScript_Update>();
+if (null != updateComponent) {
+  updateComponent.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_23);
+  updateComponent.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_23);
+  updateComponent.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_23);
  }
 }
 if (null != event_UnityEngine_GameObject_Instance_34) {
-uScript_Update Update = (uScript_Update)event_UnityEngine_GameObject_Instance_34.GetComponent<uScript_Update>();
-if (null != Update) {
-  Update.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_34);
-  Update.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_34);
-  Update.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_34);
+uScript_Update updateComponent = (uScript_Update)event_UnityEngine_GameObject_Instance_34.GetComponent<uScript_Update>();
+if (null != updateComponent) {
+  updateComponent.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_34);
+  updateComponent.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_34);
+  updateComponent.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_34);
  }
 }
 if (null != event_UnityEngine_GameObject_Instance_37) {
-uScript_Update Update = (uScript_Update)event_UnityEngine_GameObject_Instance_37.GetComponent<uScript_Update>();
-if (null != Update) {
-  Update.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_37);
-  Update.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_37);
-  Update.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_37);
+uScript_Update updateComponent = (uScript_Update)event_UnityEngine_GameObject_Instance_37.GetComponent<uScript_Update>();
+if (null != updateComponent) {
+  updateComponent.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_37);
+  updateComponent.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_37);
+  updateComponent.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_37);
  }
 }
 if (null != event_UnityEngine_GameObject_Instance_54) {
-uScript_Update Update = (uScript_Update)event_UnityEngine_GameObject_Instance_54.GetComponent<uScript_Update>();
-if (null != Update) {
-  Update.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_54);
-  Update.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_54);
-  Update.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_54);
+uScript_Update updateComponent = (uScript_Update)event_UnityEngine_GameObject_Instance_54.GetComponent<uScript_Update>();
+if (null != updateComponent) {
+  updateComponent.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_54);
+  updateComponent.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_54);
+  updateComponent.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_54);
  }
 }
 if (null != event_UnityEngine_GameObject_Instance_60) {
-uScript_Update Update = (uScript_Update)event_UnityEngine_GameObject_Instance_60.GetComponent<uScript_Update>();
-if (null != Update) {
-  Update.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_60);
-  Update.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_60);
-  Update.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_60);
+uScript_Update updateComponent = (uScript_Update)event_UnityEngine_GameObject_Instance_60.GetComponent<uScript_Update>();
+if (null != updateComponent) {
+  updateComponent.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_60);
+  updateComponent.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_60);
+  updateComponent.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_60);
  }
 }
 if (null != event_UnityEngine_GameObject_Instance_82) {
-uScript_Update Update = (uScript_Update)event_UnityEngine_GameObject_Instance_82.GetComponent<uScript_Update>();
-if (null != Update) {
-  Update.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_82);
-  Update.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_82);
-  Update.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_82);
+uScript_Update updateComponent = (uScript_Update)event_UnityEngine_GameObject_Instance_82.GetComponent<uScript_Update>();
+if (null != updateComponent) {
+  updateComponent.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_82);
+  updateComponent.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_82);
+  updateComponent.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_82);
  }
 }
 if (null != event_UnityEngine_GameObject_Instance_83) {
-uScript_Update Update = (uScript_Update)event_UnityEngine_GameObject_Instance_83.GetComponent<uScript_Update>();
-if (null != Update) {
-  Update.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_83);
-  Update.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_83);
-  Update.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_83);
+uScript_Update updateComponent = (uScript_Update)event_UnityEngine_GameObject_Instance_83.GetComponent<uScript_Update>();
+if (null != updateComponent) {
+  updateComponent.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_83);
+  updateComponent.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_83);
+  updateComponent.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_83);
  }
 }
 }

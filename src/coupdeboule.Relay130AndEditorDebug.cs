@@ -27,9 +27,9 @@ public partial class coupdeboule : uScriptLogic
                 {
                     // The target array always holds exactly one element, owner_Connection_131, so
                     // Stop affects only that object.
-                    System.Collections.Generic.List<UnityEngine.GameObject> local_list_target_total_0_p = new System.Collections.Generic.List<UnityEngine.GameObject>();
-                    local_list_target_total_0_p.Add( owner_Connection_131 );
-                    logic_uScriptAct_PlaySound_target_130  = local_list_target_total_0_p.ToArray();
+                    System.Collections.Generic.List<UnityEngine.GameObject> soundTargets = new System.Collections.Generic.List<UnityEngine.GameObject>();
+                    soundTargets.Add( owner_Connection_131 );
+                    logic_uScriptAct_PlaySound_target_130  = soundTargets.ToArray();
                 }
             }
             logic_uScriptAct_PlaySound_uScriptAct_PlaySound_130.Stop(logic_uScriptAct_PlaySound_audioClip_130, logic_uScriptAct_PlaySound_target_130, logic_uScriptAct_PlaySound_volume_130, logic_uScriptAct_PlaySound_loop_130);

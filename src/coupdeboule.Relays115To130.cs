@@ -618,19 +618,19 @@ using UnityEngine;
                     return;
                 }
                 
-                Animator uScriptAct_ResetTriggerTarget = null;
+                Animator animator = null;
                 
                 
                 // Only hero_j2's Animator is reset here, and hero_j1 is handled by node 125. A
                 // hero with no Animator component is skipped without any warning.
-                uScriptAct_ResetTriggerTarget = hero_j2.GetComponent<UnityEngine.Animator>();
-                if ( null != uScriptAct_ResetTriggerTarget )
+                animator = hero_j2.GetComponent<UnityEngine.Animator>();
+                if ( null != animator )
                 {
                     // Unity keeps an Animator trigger set until a transition consumes it. Clearing
                     // it here keeps a leftover trigger from firing the move again later. The
                     // trigger name comes from
                     // method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_122 as it stands.
-                    uScriptAct_ResetTriggerTarget.ResetTrigger(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_122);
+                    animator.ResetTrigger(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_122);
                 }
             }
             else
@@ -649,15 +649,15 @@ using UnityEngine;
                     return;
                 }
                 
-                Animator uScriptAct_ResetTriggerTarget = null;
+                Animator animator = null;
                 
                 
                 // This mirrors node 122 for hero_j1. It reads its own trigger-name field, so the
                 // two heroes can clear different triggers.
-                uScriptAct_ResetTriggerTarget = hero_j1.GetComponent<UnityEngine.Animator>();
-                if ( null != uScriptAct_ResetTriggerTarget )
+                animator = hero_j1.GetComponent<UnityEngine.Animator>();
+                if ( null != animator )
                 {
-                    uScriptAct_ResetTriggerTarget.ResetTrigger(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_125);
+                    animator.ResetTrigger(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_125);
                 }
             }
             else
@@ -698,13 +698,13 @@ using UnityEngine;
                 // The clip is reset to punch_sound on every call, so any other value left in this
                 // field is overwritten before playing.
                 logic_uScriptAct_PlaySound_audioClip_126 = punch_sound;
-                System.Collections.Generic.List<GameObject> toggleObjects = new System.Collections.Generic.List<GameObject>();
+                System.Collections.Generic.List<GameObject> soundTargets = new System.Collections.Generic.List<GameObject>();
                 
                 // The sound targets only owner_Connection_128. Volume and loop are passed from
                 // their fields unchanged.
-                toggleObjects.Add( owner_Connection_128 );
+                soundTargets.Add( owner_Connection_128 );
                 
-                logic_uScriptAct_PlaySound_target_126 = toggleObjects.ToArray();
+                logic_uScriptAct_PlaySound_target_126 = soundTargets.ToArray();
                 
                 logic_uScriptAct_PlaySound_uScriptAct_PlaySound_126.Play( logic_uScriptAct_PlaySound_audioClip_126, logic_uScriptAct_PlaySound_target_126, logic_uScriptAct_PlaySound_volume_126, logic_uScriptAct_PlaySound_loop_126 );
             }
@@ -728,11 +728,11 @@ using UnityEngine;
                 // UpdateVolume rebuilds the same clip and target that Play uses, so it addresses
                 // the same object as long as owner_Connection_128 has not changed in between.
                 logic_uScriptAct_PlaySound_audioClip_126 = punch_sound;
-                System.Collections.Generic.List<GameObject> toggleObjects = new System.Collections.Generic.List<GameObject>();
+                System.Collections.Generic.List<GameObject> soundTargets = new System.Collections.Generic.List<GameObject>();
                 
-                toggleObjects.Add( owner_Connection_128 );
+                soundTargets.Add( owner_Connection_128 );
                 
-                logic_uScriptAct_PlaySound_target_126 = toggleObjects.ToArray();
+                logic_uScriptAct_PlaySound_target_126 = soundTargets.ToArray();
                 
                 logic_uScriptAct_PlaySound_uScriptAct_PlaySound_126.UpdateVolume( logic_uScriptAct_PlaySound_audioClip_126, logic_uScriptAct_PlaySound_target_126, logic_uScriptAct_PlaySound_volume_126, logic_uScriptAct_PlaySound_loop_126 );
             }
@@ -755,11 +755,11 @@ using UnityEngine;
                 // Stop likewise rebuilds clip and target first, so it works even if Play was never
                 // called through this relay.
                 logic_uScriptAct_PlaySound_audioClip_126 = punch_sound;
-                System.Collections.Generic.List<GameObject> toggleObjects = new System.Collections.Generic.List<GameObject>();
+                System.Collections.Generic.List<GameObject> soundTargets = new System.Collections.Generic.List<GameObject>();
                 
-                toggleObjects.Add( owner_Connection_128 );
+                soundTargets.Add( owner_Connection_128 );
                 
-                logic_uScriptAct_PlaySound_target_126 = toggleObjects.ToArray();
+                logic_uScriptAct_PlaySound_target_126 = soundTargets.ToArray();
                 
                 logic_uScriptAct_PlaySound_uScriptAct_PlaySound_126.Stop( logic_uScriptAct_PlaySound_audioClip_126, logic_uScriptAct_PlaySound_target_126, logic_uScriptAct_PlaySound_volume_126, logic_uScriptAct_PlaySound_loop_126 );
             }
@@ -798,11 +798,11 @@ using UnityEngine;
                 // Node 130 plays the same punch_sound on owner_Connection_131. Its clip, target,
                 // volume and loop fields are separate from node 126's.
                 logic_uScriptAct_PlaySound_audioClip_130 = punch_sound;
-                System.Collections.Generic.List<GameObject> toggleObjects = new System.Collections.Generic.List<GameObject>();
+                System.Collections.Generic.List<GameObject> soundTargets = new System.Collections.Generic.List<GameObject>();
                 
-                toggleObjects.Add( owner_Connection_131 );
+                soundTargets.Add( owner_Connection_131 );
                 
-                logic_uScriptAct_PlaySound_target_130 = toggleObjects.ToArray();
+                logic_uScriptAct_PlaySound_target_130 = soundTargets.ToArray();
                 
                 logic_uScriptAct_PlaySound_uScriptAct_PlaySound_130.Play( logic_uScriptAct_PlaySound_audioClip_130, logic_uScriptAct_PlaySound_target_130, logic_uScriptAct_PlaySound_volume_130, logic_uScriptAct_PlaySound_loop_130 );
             }
@@ -825,11 +825,11 @@ using UnityEngine;
                 // As with node 126, the clip and target are rebuilt so the volume update reaches
                 // the object Play used.
                 logic_uScriptAct_PlaySound_audioClip_130 = punch_sound;
-                System.Collections.Generic.List<GameObject> toggleObjects = new System.Collections.Generic.List<GameObject>();
+                System.Collections.Generic.List<GameObject> soundTargets = new System.Collections.Generic.List<GameObject>();
                 
-                toggleObjects.Add( owner_Connection_131 );
+                soundTargets.Add( owner_Connection_131 );
                 
-                logic_uScriptAct_PlaySound_target_130 = toggleObjects.ToArray();
+                logic_uScriptAct_PlaySound_target_130 = soundTargets.ToArray();
                 
                 logic_uScriptAct_PlaySound_uScriptAct_PlaySound_130.UpdateVolume( logic_uScriptAct_PlaySound_audioClip_130, logic_uScriptAct_PlaySound_target_130, logic_uScriptAct_PlaySound_volume_130, logic_uScriptAct_PlaySound_loop_130 );
             }

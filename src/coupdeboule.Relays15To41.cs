@@ -76,12 +76,12 @@ public partial class coupdeboule : uScriptLogic
 		if ((relayCallCount++) < MaxRelayCallCount)
 		{
 			if ( CheckDebugBreak( "97327bb0-1853-472e-b7c1-62be88d7e717", "UnityEngine_Animator", Relay_SetTrigger_17) == true ) { return; }
-			UnityEngine.Animator cp0 = hero_j1.GetComponent< UnityEngine.Animator>();
+			UnityEngine.Animator animator = hero_j1.GetComponent< UnityEngine.Animator>();
 			// A missing Animator on hero_j1 skips only the trigger. Relay_True_12 still fires
 			// below, so the chain goes on without the animation.
-			if (null != cp0)
+			if (null != animator)
 			{
-				cp0.SetTrigger(
+				animator.SetTrigger(
 				method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_17
 				);
 			}
@@ -164,12 +164,12 @@ public partial class coupdeboule : uScriptLogic
 		if ((relayCallCount++) < MaxRelayCallCount)
 		{
 			if ( CheckDebugBreak( "75630c82-b2bb-455e-a0de-8af5ade28b0e", "UnityEngine_Animator", Relay_SetTrigger_21) == true ) { return; }
-			UnityEngine.Animator cp0 = hero_j2.GetComponent< UnityEngine.Animator>();
+			UnityEngine.Animator animator = hero_j2.GetComponent< UnityEngine.Animator>();
 			// A missing Animator on hero_j2 skips only the trigger. Relay_True_19 still fires, so
 			// cd_boule2 is still written and delay 24 restarted.
-			if (null != cp0)
+			if (null != animator)
 			{
-				cp0.SetTrigger(
+				animator.SetTrigger(
 				method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_21
 				);
 			}

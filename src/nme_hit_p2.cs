@@ -1026,10 +1026,10 @@ public class Nme_hit_p2 : uScriptLogic
       {
       if (CheckDebugBreak("7b83adcc-b3d8-47ca-a1ea-67c26d53dc13", "UnityEngine_Animator", Relay_SetTrigger_22)) return;
       {
-         Animator target22 = hero_j2.GetComponent<Animator>();
-         if ( null != target22 )
+         Animator animator = hero_j2.GetComponent<Animator>();
+         if ( null != animator )
          {
-             target22.SetTrigger(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_22);
+             animator.SetTrigger(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_22);
          }
       }
       {

@@ -21,7 +21,7 @@ public partial class trigger_rocher : uScriptLogic
             // call returns at once. On resume it runs from the top again, so the counter above is
             // incremented a second time for the same pass.
             if ( CheckDebugBreak("cf49c19d-98b4-483b-a2d9-104198ad2055", "Toggle_Component", new ContinueExecution(this.Relay_TurnOff_1)) ) return;
-            List<GameObject> local_29_UnityEngine_GameObject_target = new List<GameObject>();
+            List<GameObject> tempGameObjectList = new List<GameObject>();
             // Re-wire player 1's trigger events when joueur1 now holds a different object than
             // last time, or when registration has not happened yet. Handlers are removed from the
             // old object first, so a swapped-out player no longer feeds In_8.
@@ -62,8 +62,8 @@ public partial class trigger_rocher : uScriptLogic
             }
             // The toggle node takes an array, so the single player is wrapped in a one-element
             // array. joueur1 is added here whether or not it was null above.
-            local_29_UnityEngine_GameObject_target.Add(joueur1);
-            logic_uScriptAct_ToggleComponent_Target_1 = local_29_UnityEngine_GameObject_target.ToArray();
+            tempGameObjectList.Add(joueur1);
+            logic_uScriptAct_ToggleComponent_Target_1 = tempGameObjectList.ToArray();
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_1.TurnOff( logic_uScriptAct_ToggleComponent_Target_1, logic_uScriptAct_ToggleComponent_ComponentName_1 );
             bool logic_uScriptAct_ToggleComponent_Out_1 = logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_1.Out;
             // Only a true Out continues to In_26. The trigger wiring above has already been done
@@ -87,7 +87,7 @@ public partial class trigger_rocher : uScriptLogic
         if ( relayCallCount <= MaxRelayCallCount )
         {
             if ( CheckDebugBreak("cf49c19d-98b4-483b-a2d9-104198ad2055", "Toggle_Component", new ContinueExecution(this.Relay_Toggle_1)) ) return;
-            List<GameObject> local_29_UnityEngine_GameObject_target = new List<GameObject>();
+            List<GameObject> tempGameObjectList = new List<GameObject>();
             if ( joueur1_previous != joueur1 || m_RegisteredForEvents == false )
             {
                 if ( null != joueur1_previous )
@@ -116,8 +116,8 @@ public partial class trigger_rocher : uScriptLogic
                     }
                 }
             }
-            local_29_UnityEngine_GameObject_target.Add(joueur1);
-            logic_uScriptAct_ToggleComponent_Target_1 = local_29_UnityEngine_GameObject_target.ToArray();
+            tempGameObjectList.Add(joueur1);
+            logic_uScriptAct_ToggleComponent_Target_1 = tempGameObjectList.ToArray();
             // Unlike TurnOff, Toggle flips the current state, so two passes through here return
             // the component to where it started.
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_1.Toggle( logic_uScriptAct_ToggleComponent_Target_1, logic_uScriptAct_ToggleComponent_ComponentName_1 );
@@ -180,7 +180,7 @@ public partial class trigger_rocher : uScriptLogic
         if ( relayCallCount <= MaxRelayCallCount )
         {
             if ( CheckDebugBreak("622b924f-4f8c-4af6-89fd-c0e98811602e", "Toggle_Component", new ContinueExecution(this.Relay_TurnOn_3)) ) return;
-            List<GameObject> local_29_UnityEngine_GameObject_target = new List<GameObject>();
+            List<GameObject> tempGameObjectList = new List<GameObject>();
             // This is the same re-wiring as for player 1, but joueur2 feeds the _4 handlers, and
             // those lead to the tag check in In_7.
             if ( joueur2_previous != joueur2 || m_RegisteredForEvents == false )
@@ -211,8 +211,8 @@ public partial class trigger_rocher : uScriptLogic
                     }
                 }
             }
-            local_29_UnityEngine_GameObject_target.Add(joueur2);
-            logic_uScriptAct_ToggleComponent_Target_3 = local_29_UnityEngine_GameObject_target.ToArray();
+            tempGameObjectList.Add(joueur2);
+            logic_uScriptAct_ToggleComponent_Target_3 = tempGameObjectList.ToArray();
             // TurnOn, TurnOff and Toggle for player 2 share one node instance, one target field
             // and ComponentName_3, so the last call made decides the state. All three continue to
             // In_25.
@@ -235,7 +235,7 @@ public partial class trigger_rocher : uScriptLogic
         if ( relayCallCount <= MaxRelayCallCount )
         {
             if ( CheckDebugBreak("622b924f-4f8c-4af6-89fd-c0e98811602e", "Toggle_Component", new ContinueExecution(this.Relay_TurnOff_3)) ) return;
-            List<GameObject> local_29_UnityEngine_GameObject_target = new List<GameObject>();
+            List<GameObject> tempGameObjectList = new List<GameObject>();
             if ( joueur2_previous != joueur2 || m_RegisteredForEvents == false )
             {
                 if ( null != joueur2_previous )
@@ -264,8 +264,8 @@ public partial class trigger_rocher : uScriptLogic
                     }
                 }
             }
-            local_29_UnityEngine_GameObject_target.Add(joueur2);
-            logic_uScriptAct_ToggleComponent_Target_3 = local_29_UnityEngine_GameObject_target.ToArray();
+            tempGameObjectList.Add(joueur2);
+            logic_uScriptAct_ToggleComponent_Target_3 = tempGameObjectList.ToArray();
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_3.TurnOff( logic_uScriptAct_ToggleComponent_Target_3, logic_uScriptAct_ToggleComponent_ComponentName_3 );
             bool logic_uScriptAct_ToggleComponent_Out_3 = logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_3.Out;
             if ( logic_uScriptAct_ToggleComponent_Out_3 == true )
@@ -285,7 +285,7 @@ public partial class trigger_rocher : uScriptLogic
         if ( relayCallCount <= MaxRelayCallCount )
         {
             if ( CheckDebugBreak("622b924f-4f8c-4af6-89fd-c0e98811602e", "Toggle_Component", new ContinueExecution(this.Relay_Toggle_3)) ) return;
-            List<GameObject> local_29_UnityEngine_GameObject_target = new List<GameObject>();
+            List<GameObject> tempGameObjectList = new List<GameObject>();
             if ( joueur2_previous != joueur2 || m_RegisteredForEvents == false )
             {
                 if ( null != joueur2_previous )
@@ -314,8 +314,8 @@ public partial class trigger_rocher : uScriptLogic
                     }
                 }
             }
-            local_29_UnityEngine_GameObject_target.Add(joueur2);
-            logic_uScriptAct_ToggleComponent_Target_3 = local_29_UnityEngine_GameObject_target.ToArray();
+            tempGameObjectList.Add(joueur2);
+            logic_uScriptAct_ToggleComponent_Target_3 = tempGameObjectList.ToArray();
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_3.Toggle( logic_uScriptAct_ToggleComponent_Target_3, logic_uScriptAct_ToggleComponent_ComponentName_3 );
             bool logic_uScriptAct_ToggleComponent_Out_3 = logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_3.Out;
             if ( logic_uScriptAct_ToggleComponent_Out_3 == true )
@@ -470,15 +470,15 @@ public partial class trigger_rocher : uScriptLogic
         if ( relayCallCount <= MaxRelayCallCount )
         {
             if ( CheckDebugBreak("895b4870-5d70-4336-98a5-e22c2c5f0eb9", "Set_Position", new ContinueExecution(this.Relay_In_12)) ) return;
-            List<GameObject> local_29_UnityEngine_GameObject_target = new List<GameObject>();
+            List<GameObject> tempGameObjectList = new List<GameObject>();
             // This moves the object held in Rocher_prefab, not the instance returned by the spawn
             // node in In_20.
             if ( Rocher_prefab_previous != Rocher_prefab || m_RegisteredForEvents == false )
             {
                 Rocher_prefab_previous = Rocher_prefab;
             }
-            local_29_UnityEngine_GameObject_target.Add(Rocher_prefab);
-            logic_uScriptAct_SetGameObjectPosition_Target_12 = local_29_UnityEngine_GameObject_target.ToArray();
+            tempGameObjectList.Add(Rocher_prefab);
+            logic_uScriptAct_SetGameObjectPosition_Target_12 = tempGameObjectList.ToArray();
             // Position_init must already hold the vector built in In_14 when this runs.
             logic_uScriptAct_SetGameObjectPosition_Position_12 = Position_init;
             logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_12.In( logic_uScriptAct_SetGameObjectPosition_Target_12, logic_uScriptAct_SetGameObjectPosition_Position_12, logic_uScriptAct_SetGameObjectPosition_AsOffset_12, logic_uScriptAct_SetGameObjectPosition_AsLocal_12 );

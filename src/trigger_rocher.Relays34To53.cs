@@ -115,7 +115,7 @@ public partial class trigger_rocher : uScriptLogic
                 return;
             }
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         bool logic_uScriptAct_Destroy_Out_38 = false;
 
         // After this block the _previous field always equals the current object. When they differ
@@ -125,10 +125,10 @@ public partial class trigger_rocher : uScriptLogic
             local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject;
         }
 	    // A null object is still added, giving a one-element array that holds null.
-	    local_0_UnityEngine_BuiltinArrayList.Add( local_6_UnityEngine_GameObject );
+	    tempGameObjectList.Add( local_6_UnityEngine_GameObject );
 	
         // A fresh one-element array replaces the stored target on every call.
-        logic_uScriptAct_Destroy_Target_38 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Destroy_Target_38 = tempGameObjectList.ToArray( );
         // Out is read right after In. A destroy that reports done at once goes on to
         // Relay_TurnOff_3 in this same call.
         logic_uScriptAct_Destroy_uScriptAct_Destroy_38.In( logic_uScriptAct_Destroy_Target_38, logic_uScriptAct_Destroy_DelayTime_38 );
@@ -156,15 +156,15 @@ public partial class trigger_rocher : uScriptLogic
                 if ( relayCallCount++ < MaxRelayCallCount )
                 {
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         if ( local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
             local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( local_6_UnityEngine_GameObject );
+	    tempGameObjectList.Add( local_6_UnityEngine_GameObject );
 	
         // The target is refreshed here but is not passed to WaitOneTick.
-        logic_uScriptAct_Destroy_Target_38 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Destroy_Target_38 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Destroy_WaitOneTick_38 = logic_uScriptAct_Destroy_uScriptAct_Destroy_38.WaitOneTick( );
         
         // Both the tick result and Out must be true. Relay_TurnOff_3 can be reached from this path
@@ -194,7 +194,7 @@ public partial class trigger_rocher : uScriptLogic
                 return;
             }
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         bool logic_uScriptAct_Destroy_Out_39 = false;
 
         // As in node 38, the _previous field ends equal to the current object.
@@ -202,9 +202,9 @@ public partial class trigger_rocher : uScriptLogic
         {
             local_9_UnityEngine_GameObject_previous = local_9_UnityEngine_GameObject;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( local_9_UnityEngine_GameObject );
+	    tempGameObjectList.Add( local_9_UnityEngine_GameObject );
 	
-        logic_uScriptAct_Destroy_Target_39 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Destroy_Target_39 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Destroy_uScriptAct_Destroy_39.In( logic_uScriptAct_Destroy_Target_39, logic_uScriptAct_Destroy_DelayTime_39 );
         logic_uScriptAct_Destroy_WaitOneTick_39 = true;
         logic_uScriptAct_Destroy_Out_39 = logic_uScriptAct_Destroy_uScriptAct_Destroy_39.Out;
@@ -225,14 +225,14 @@ public partial class trigger_rocher : uScriptLogic
                 if ( relayCallCount++ < MaxRelayCallCount )
                 {
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         if ( local_9_UnityEngine_GameObject_previous != local_9_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
             local_9_UnityEngine_GameObject_previous = local_9_UnityEngine_GameObject;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( local_9_UnityEngine_GameObject );
+	    tempGameObjectList.Add( local_9_UnityEngine_GameObject );
 	
-        logic_uScriptAct_Destroy_Target_39 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Destroy_Target_39 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Destroy_WaitOneTick_39 = logic_uScriptAct_Destroy_uScriptAct_Destroy_39.WaitOneTick( );
         
         // Relay_TurnOff_1 can be reached from this path or from Relay_In_39, whenever Out is true
@@ -486,7 +486,7 @@ public partial class trigger_rocher : uScriptLogic
                 return;
             }
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         // After this block spiral_j2_previous always equals spiral_j2.
         if ( spiral_j2_previous != spiral_j2 || m_RegisteredForEvents == false )
         {
@@ -494,9 +494,9 @@ public partial class trigger_rocher : uScriptLogic
         }
 	    // Nodes 47 and 50 both act on spiral_j2 and share spiral_j2_previous. If one turns it on
 	    // and the other turns it off in the same chain, the last call wins.
-	    local_0_UnityEngine_BuiltinArrayList.Add( spiral_j2 );
+	    tempGameObjectList.Add( spiral_j2 );
 	
-        logic_uScriptAct_Toggle_Target_47 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Toggle_Target_47 = tempGameObjectList.ToArray( );
         // IgnoreChildren is passed through as stored on the node.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_47.TurnOn( logic_uScriptAct_Toggle_Target_47, logic_uScriptAct_Toggle_IgnoreChildren_47 );
         }
@@ -516,14 +516,14 @@ public partial class trigger_rocher : uScriptLogic
                 return;
             }
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         if ( spiral_j2_previous != spiral_j2 || m_RegisteredForEvents == false )
         {
             spiral_j2_previous = spiral_j2;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( spiral_j2 );
+	    tempGameObjectList.Add( spiral_j2 );
 	
-        logic_uScriptAct_Toggle_Target_47 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Toggle_Target_47 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Toggle_uScriptAct_Toggle_47.TurnOff( logic_uScriptAct_Toggle_Target_47, logic_uScriptAct_Toggle_IgnoreChildren_47 );
         }
         else
@@ -542,14 +542,14 @@ public partial class trigger_rocher : uScriptLogic
                 return;
             }
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         if ( spiral_j2_previous != spiral_j2 || m_RegisteredForEvents == false )
         {
             spiral_j2_previous = spiral_j2;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( spiral_j2 );
+	    tempGameObjectList.Add( spiral_j2 );
 	
-        logic_uScriptAct_Toggle_Target_47 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Toggle_Target_47 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Toggle_uScriptAct_Toggle_47.Toggle( logic_uScriptAct_Toggle_Target_47, logic_uScriptAct_Toggle_IgnoreChildren_47 );
         }
         else
@@ -620,14 +620,14 @@ public partial class trigger_rocher : uScriptLogic
             }
 
 	// Same target as node 47, but node 50 keeps its own target array and IgnoreChildren setting.
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         if ( spiral_j2_previous != spiral_j2 || m_RegisteredForEvents == false )
         {
             spiral_j2_previous = spiral_j2;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( spiral_j2 );
+	    tempGameObjectList.Add( spiral_j2 );
 	
-        logic_uScriptAct_Toggle_Target_50 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Toggle_Target_50 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Toggle_uScriptAct_Toggle_50.TurnOn( logic_uScriptAct_Toggle_Target_50, logic_uScriptAct_Toggle_IgnoreChildren_50 );
         }
         else
@@ -646,14 +646,14 @@ public partial class trigger_rocher : uScriptLogic
                 return;
             }
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         if ( spiral_j2_previous != spiral_j2 || m_RegisteredForEvents == false )
         {
             spiral_j2_previous = spiral_j2;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( spiral_j2 );
+	    tempGameObjectList.Add( spiral_j2 );
 	
-        logic_uScriptAct_Toggle_Target_50 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Toggle_Target_50 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Toggle_uScriptAct_Toggle_50.TurnOff( logic_uScriptAct_Toggle_Target_50, logic_uScriptAct_Toggle_IgnoreChildren_50 );
         }
         else
@@ -672,14 +672,14 @@ public partial class trigger_rocher : uScriptLogic
                 return;
             }
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         if ( spiral_j2_previous != spiral_j2 || m_RegisteredForEvents == false )
         {
             spiral_j2_previous = spiral_j2;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( spiral_j2 );
+	    tempGameObjectList.Add( spiral_j2 );
 	
-        logic_uScriptAct_Toggle_Target_50 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Toggle_Target_50 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Toggle_uScriptAct_Toggle_50.Toggle( logic_uScriptAct_Toggle_Target_50, logic_uScriptAct_Toggle_IgnoreChildren_50 );
         }
         else
@@ -752,15 +752,15 @@ public partial class trigger_rocher : uScriptLogic
                 return;
             }
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         // After this block spiral_j1_previous always equals spiral_j1.
         if ( spiral_j1_previous != spiral_j1 || m_RegisteredForEvents == false )
         {
             spiral_j1_previous = spiral_j1;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( spiral_j1 );
+	    tempGameObjectList.Add( spiral_j1 );
 	
-        logic_uScriptAct_Toggle_Target_52 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Toggle_Target_52 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Toggle_uScriptAct_Toggle_52.TurnOn( logic_uScriptAct_Toggle_Target_52, logic_uScriptAct_Toggle_IgnoreChildren_52 );
         }
         else
@@ -779,14 +779,14 @@ public partial class trigger_rocher : uScriptLogic
                 return;
             }
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         if ( spiral_j1_previous != spiral_j1 || m_RegisteredForEvents == false )
         {
             spiral_j1_previous = spiral_j1;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( spiral_j1 );
+	    tempGameObjectList.Add( spiral_j1 );
 	
-        logic_uScriptAct_Toggle_Target_52 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Toggle_Target_52 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Toggle_uScriptAct_Toggle_52.TurnOff( logic_uScriptAct_Toggle_Target_52, logic_uScriptAct_Toggle_IgnoreChildren_52 );
         }
         else
@@ -805,14 +805,14 @@ public partial class trigger_rocher : uScriptLogic
                 return;
             }
 
-	List<UnityEngine.GameObject> local_0_UnityEngine_BuiltinArrayList = new List<UnityEngine.GameObject>( );
+	List<UnityEngine.GameObject> tempGameObjectList = new List<UnityEngine.GameObject>( );
         if ( spiral_j1_previous != spiral_j1 || m_RegisteredForEvents == false )
         {
             spiral_j1_previous = spiral_j1;
         }
-	    local_0_UnityEngine_BuiltinArrayList.Add( spiral_j1 );
+	    tempGameObjectList.Add( spiral_j1 );
 	
-        logic_uScriptAct_Toggle_Target_52 = local_0_UnityEngine_BuiltinArrayList.ToArray( );
+        logic_uScriptAct_Toggle_Target_52 = tempGameObjectList.ToArray( );
         logic_uScriptAct_Toggle_uScriptAct_Toggle_52.Toggle( logic_uScriptAct_Toggle_Target_52, logic_uScriptAct_Toggle_IgnoreChildren_52 );
         }
         else
