@@ -4,7 +4,6 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using Random = UnityEngine.Random;
-using Object = System.Object;
 
 public partial class Choice : uScriptLogic
 {
@@ -20,10 +19,10 @@ public partial class Choice : uScriptLogic
 		// holds an object. With it true, the block runs only if the field compares null.
 		if( null == event_UnityEngine_GameObject_Instance_0 || !m_RegisteredForEvents )
 		{
-			// The master is read fresh here rather than reused from another field. The "as" cast
-			// gives null when LatestMaster is absent or is not a GameObject; the next check then
-			// skips hooking, and a later call can try again.
-			event_UnityEngine_GameObject_Instance_0 = uScript_MasterComponent.LatestMaster as GameObject;
+			// The master is read fresh here rather than reused from another field. LatestMaster
+			// is null when no master exists; the next check then skips hooking, and a later call can
+			// try again.
+			event_UnityEngine_GameObject_Instance_0 = uScript_MasterComponent.LatestMaster;
 			// When no master exists yet, the field stays null, so this block runs again on the
 			// next call.
 			if( null != event_UnityEngine_GameObject_Instance_0 )
@@ -58,7 +57,7 @@ public partial class Choice : uScriptLogic
 		{
 			// This node resolves the master on its own, the same way the start node above does. A
 			// master change affects every node, not just one.
-			event_UnityEngine_GameObject_Instance_6 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_6 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_6 )
 			{
 				// Input nodes 6, 13 and 262 all subscribe to KeyEvent on the same uScript_Input.
@@ -80,7 +79,7 @@ public partial class Choice : uScriptLogic
 		// sharing one with node 6.
 		if( null == event_UnityEngine_GameObject_Instance_13 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_13 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_13 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_13 )
 			{
 				uScript_Input component = event_UnityEngine_GameObject_Instance_13.GetComponent<uScript_Input>();
@@ -99,7 +98,7 @@ public partial class Choice : uScriptLogic
 			// Update nodes all share one uScript_Update on the master. Each one adds its own three
 			// handlers, so one frame calls every update node's OnUpdate in the order of these
 			// blocks.
-			event_UnityEngine_GameObject_Instance_20 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_20 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_20 )
 			{
 				// Reuses the uScript_Update added by an earlier update block when one exists. Only
@@ -121,7 +120,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_27 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_27 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_27 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_27 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_27.GetComponent<uScript_Update>();
@@ -139,7 +138,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_32 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_32 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_32 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_32 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_32.GetComponent<uScript_Update>();
@@ -157,7 +156,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_33 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_33 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_33 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_33 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_33.GetComponent<uScript_Update>();
@@ -177,7 +176,7 @@ public partial class Choice : uScriptLogic
 		// handlers run on the same start signal.
 		if( null == event_UnityEngine_GameObject_Instance_41 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_41 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_41 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_41 )
 			{
 				uScript_Global component = event_UnityEngine_GameObject_Instance_41.GetComponent<uScript_Global>();
@@ -194,7 +193,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_66 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_66 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_66 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_66 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_66.GetComponent<uScript_Update>();
@@ -212,7 +211,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_86 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_86 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_86 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_86 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_86.GetComponent<uScript_Update>();
@@ -230,7 +229,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_89 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_89 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_89 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_89 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_89.GetComponent<uScript_Update>();
@@ -248,7 +247,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_92 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_92 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_92 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_92 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_92.GetComponent<uScript_Update>();
@@ -266,7 +265,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_95 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_95 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_95 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_95 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_95.GetComponent<uScript_Update>();
@@ -284,7 +283,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_105 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_105 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_105 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_105 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_105.GetComponent<uScript_Update>();
@@ -302,7 +301,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_109 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_109 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_109 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_109 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_109.GetComponent<uScript_Update>();
@@ -320,7 +319,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_119 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_119 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_119 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_119 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_119.GetComponent<uScript_Update>();
@@ -338,7 +337,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_191 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_191 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_191 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_191 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_191.GetComponent<uScript_Update>();
@@ -357,7 +356,7 @@ public partial class Choice : uScriptLogic
 		// This is a third start node on the shared uScript_Global.
 		if( null == event_UnityEngine_GameObject_Instance_197 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_197 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_197 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_197 )
 			{
 				uScript_Global component = event_UnityEngine_GameObject_Instance_197.GetComponent<uScript_Global>();
@@ -375,7 +374,7 @@ public partial class Choice : uScriptLogic
 		// This key-press node shares uScript_Input with nodes 6 and 13.
 		if( null == event_UnityEngine_GameObject_Instance_262 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_262 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_262 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_262 )
 			{
 				uScript_Input component = event_UnityEngine_GameObject_Instance_262.GetComponent<uScript_Input>();
@@ -391,7 +390,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_264 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_264 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_264 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_264 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_264.GetComponent<uScript_Update>();
@@ -409,7 +408,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_273 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_273 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_273 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_273 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_273.GetComponent<uScript_Update>();
@@ -427,7 +426,7 @@ public partial class Choice : uScriptLogic
 		}
 		if( null == event_UnityEngine_GameObject_Instance_285 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_285 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_285 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_285 )
 			{
 				uScript_Update component = event_UnityEngine_GameObject_Instance_285.GetComponent<uScript_Update>();
@@ -448,7 +447,7 @@ public partial class Choice : uScriptLogic
 		// raise their events.
 		if( null == event_UnityEngine_GameObject_Instance_298 || !m_RegisteredForEvents )
 		{
-			event_UnityEngine_GameObject_Instance_298 = uScript_MasterComponent.LatestMaster as GameObject;
+			event_UnityEngine_GameObject_Instance_298 = uScript_MasterComponent.LatestMaster;
 			if( null != event_UnityEngine_GameObject_Instance_298 )
 			{
 				uScript_Global component = event_UnityEngine_GameObject_Instance_298.GetComponent<uScript_Global>();

@@ -665,7 +665,7 @@ uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("2bccd2f6-fc5d-43b
                 // Update re-runs it on the next frame.
                 uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
                 UpdateEditorValues();
-                Debug.Log("uScript BREAK Node:" + name + " ((Time: " + (object)Time.time);
+                Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time);
                 Debug.Break();
                 // The stored method re-enters its relay from the top. Any values set before the
                 // break point are assigned again.

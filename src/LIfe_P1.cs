@@ -388,7 +388,7 @@ private void SyncEventListeners()
          {
             // The first listener to find no uScript_Update adds one to the master. The later
             // listeners in this call then find that same component.
-            component = this.eventSender_Instance_6.AddComponent<uScript_Update>() as uScript_Update;
+            component = this.eventSender_Instance_6.AddComponent<uScript_Update>();
          }
          
          if (null != component)
@@ -411,7 +411,7 @@ private void SyncEventListeners()
          component = this.eventSender_Instance_8.GetComponent<uScript_Update>();
          if (null == component)
          {
-            component = this.eventSender_Instance_8.AddComponent<uScript_Update>() as uScript_Update;
+            component = this.eventSender_Instance_8.AddComponent<uScript_Update>();
          }
          
          if (null != component)
@@ -432,7 +432,7 @@ private void SyncEventListeners()
          component = this.eventSender_Instance_15.GetComponent<uScript_Update>();
          if (null == component)
          {
-            component = this.eventSender_Instance_15.AddComponent<uScript_Update>() as uScript_Update;
+            component = this.eventSender_Instance_15.AddComponent<uScript_Update>();
          }
          
          if (null != component)
@@ -453,7 +453,7 @@ private void SyncEventListeners()
          component = this.eventSender_Instance_25.GetComponent<uScript_Update>();
          if (null == component)
          {
-            component = this.eventSender_Instance_25.AddComponent<uScript_Update>() as uScript_Update;
+            component = this.eventSender_Instance_25.AddComponent<uScript_Update>();
          }
          
          if (null != component)
@@ -474,7 +474,7 @@ private void SyncEventListeners()
          component = this.eventSender_Instance_27.GetComponent<uScript_Update>();
          if (null == component)
          {
-            component = this.eventSender_Instance_27.AddComponent<uScript_Update>() as uScript_Update;
+            component = this.eventSender_Instance_27.AddComponent<uScript_Update>();
          }
          
          if (null != component)

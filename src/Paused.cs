@@ -86,7 +86,7 @@ public class Paused : uScriptLogic
    /// </summary>
    private System.Single logic_uScriptAct_SetGameTime_TimeScale_39 = (float)0;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_41 = (bool)false;
-   private System.Boolean logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_51 = (System.Boolean)false;
+   private System.Boolean logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_51 = (bool) false;
    private System.Boolean logic_uScriptAct_GetPreferenceKeyBool_Value_51 = new System.Boolean();
    private System.Boolean logic_uScriptCon_CompareBool_Bool_53 = (bool)false;
    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_0 = null;
@@ -715,7 +715,7 @@ public class Paused : uScriptLogic
             // parameter is then skipped and the chain still continues. An unassigned object throws
             // here, and the later steps of the chain do not run.
             component = Pause_object.GetComponent<Animator>();
-            if (null != (Animator) component)
+            if (null != component)
             {
                 // The same Stop_trigger name is used here with SetTrigger and later with SetBool
                 // on both Escape paths.
@@ -866,7 +866,7 @@ public class Paused : uScriptLogic
            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_12 = Stop_trigger;
            
             component = Pause_object.GetComponent<Animator>();
-            if (null != (Animator) component)
+            if (null != component)
             {
                 component.SetBool(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_12, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_12);
             }
@@ -896,7 +896,7 @@ public class Paused : uScriptLogic
            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_13 = Go_trigger;
            
             component = Pause_object.GetComponent<Animator>();
-            if (null != (Animator) component)
+            if (null != component)
             {
                 component.SetBool(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_13, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_13);
             }
@@ -924,7 +924,7 @@ public class Paused : uScriptLogic
            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_20 = Stop_trigger;
            
             component = Pause_object.GetComponent<Animator>();
-            if (null != (Animator) component)
+            if (null != component)
             {
                 component.SetBool(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_20, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_20);
             }
@@ -951,7 +951,7 @@ public class Paused : uScriptLogic
            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_23 = Go_trigger;
            
             component = Pause_object.GetComponent<Animator>();
-            if (null != (Animator) component)
+            if (null != component)
             {
                 component.SetBool(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_23, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_23);
             }
@@ -1029,7 +1029,7 @@ public class Paused : uScriptLogic
            
             // Fond_object must be assigned. Only a missing Animator on it is tolerated.
             component = Fond_object.GetComponent<Animator>();
-            if (null != (Animator) component)
+            if (null != component)
             {
                 component.SetBool(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_26, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_26);
             }
@@ -1056,7 +1056,7 @@ public class Paused : uScriptLogic
            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_30 = Montre_sombre;
            
             component = Fond_object.GetComponent<Animator>();
-            if (null != (Animator) component)
+            if (null != component)
             {
                 component.SetBool(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_30, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_30);
             }
@@ -1083,7 +1083,7 @@ public class Paused : uScriptLogic
            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_32 = Montre_sombre;
            
             component = Fond_object.GetComponent<Animator>();
-            if (null != (Animator) component)
+            if (null != component)
             {
                 component.SetBool(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_32, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_32);
             }
@@ -1112,7 +1112,7 @@ public class Paused : uScriptLogic
            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_35 = Efface_sombre;
            
             component = Fond_object.GetComponent<Animator>();
-            if (null != (Animator) component)
+            if (null != component)
             {
                 component.SetBool(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_35, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_35);
             }

@@ -99,12 +99,12 @@ public partial class Round : uScriptLogic
     System.Boolean logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_22 = (bool)true;
     bool logic_uScriptAct_LoadLevelByIndex_Out_22 = true;
     uScriptAct_FloatToString logic_uScriptAct_FloatToString_uScriptAct_FloatToString_24 = new uScriptAct_FloatToString( );
-    System.String logic_uScriptAct_FloatToString_CustomFormat_24 = (string)string.Empty;
-    System.String logic_uScriptAct_FloatToString_CustomCulture_24 = (string)string.Empty;
+    System.String logic_uScriptAct_FloatToString_CustomFormat_24 = string.Empty;
+    System.String logic_uScriptAct_FloatToString_CustomCulture_24 = string.Empty;
     bool logic_uScriptAct_FloatToString_Out_24 = true;
     uScriptAct_FloatToString logic_uScriptAct_FloatToString_uScriptAct_FloatToString_27 = new uScriptAct_FloatToString( );
-    System.String logic_uScriptAct_FloatToString_CustomFormat_27 = (string)string.Empty;
-    System.String logic_uScriptAct_FloatToString_CustomCulture_27 = (string)string.Empty;
+    System.String logic_uScriptAct_FloatToString_CustomFormat_27 = string.Empty;
+    System.String logic_uScriptAct_FloatToString_CustomCulture_27 = string.Empty;
     bool logic_uScriptAct_FloatToString_Out_27 = true;
     uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_30 = new uScriptAct_PrintText( );
     System.String logic_uScriptAct_PrintText_Text_30 = "";
@@ -200,26 +200,26 @@ public partial class Round : uScriptLogic
     /// The blood effect prefab is looked up by this exact name, once for each player's death.
     /// </summary>
     System.String logic_uScriptAct_SpawnPrefabAtLocation_PrefabName_58 = "blood particle mort";
-    System.String logic_uScriptAct_SpawnPrefabAtLocation_ResourcePath_58 = (string)string.Empty;
+    System.String logic_uScriptAct_SpawnPrefabAtLocation_ResourcePath_58 = string.Empty;
     UnityEngine.Vector3 logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_58 = new Vector3( );
     UnityEngine.Quaternion logic_uScriptAct_SpawnPrefabAtLocation_SpawnRotation_58 = new Quaternion( 0f, 0f, 0f, 0f );
-    System.String logic_uScriptAct_SpawnPrefabAtLocation_SpawnedName_58 = (string)string.Empty;
+    System.String logic_uScriptAct_SpawnPrefabAtLocation_SpawnedName_58 = string.Empty;
     System.Boolean logic_uScriptAct_SpawnPrefabAtLocation_Immediate_58 = (bool)true;
     uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_61 = new uScriptAct_GetPositionAndRotation( );
     bool logic_uScriptAct_GetPositionAndRotation_Out_61 = true;
 
     uScriptAct_SpawnPrefabAtLocation logic_uScriptAct_SpawnPrefabAtLocation_uScriptAct_SpawnPrefabAtLocation_64 = new uScriptAct_SpawnPrefabAtLocation( );
     System.String logic_uScriptAct_SpawnPrefabAtLocation_PrefabName_64 = "blood particle mort";
-    System.String logic_uScriptAct_SpawnPrefabAtLocation_ResourcePath_64 = (string)string.Empty;
+    System.String logic_uScriptAct_SpawnPrefabAtLocation_ResourcePath_64 = string.Empty;
     UnityEngine.Vector3 logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_64 = new Vector3( );
     UnityEngine.Quaternion logic_uScriptAct_SpawnPrefabAtLocation_SpawnRotation_64 = new Quaternion( 0f, 0f, 0f, 0f );
-    System.String logic_uScriptAct_SpawnPrefabAtLocation_SpawnedName_64 = (string)string.Empty;
+    System.String logic_uScriptAct_SpawnPrefabAtLocation_SpawnedName_64 = string.Empty;
     System.Boolean logic_uScriptAct_SpawnPrefabAtLocation_Immediate_64 = (bool)true;
     uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_66 = new uScriptAct_SetString( );
-    System.String logic_uScriptAct_SetString_Value_66 = (string)string.Empty;
+    System.String logic_uScriptAct_SetString_Value_66 = string.Empty;
     bool logic_uScriptAct_SetString_Out_66 = true;
     uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_71 = new uScriptAct_SetString( );
-    System.String logic_uScriptAct_SetString_Value_71 = (string)string.Empty;
+    System.String logic_uScriptAct_SetString_Value_71 = string.Empty;
     bool logic_uScriptAct_SetString_Out_71 = true;
     uScriptAct_AddFloat logic_uScriptAct_AddFloat_uScriptAct_AddFloat_74 = new uScriptAct_AddFloat( );
     System.Single[] logic_uScriptAct_AddFloat_A_74 = new System.Single[] {};
@@ -227,11 +227,11 @@ public partial class Round : uScriptLogic
     bool logic_uScriptAct_AddFloat_Out_74 = true;
 
     uScriptAct_FloatToString logic_uScriptAct_FloatToString_uScriptAct_FloatToString_77 = new uScriptAct_FloatToString( );
-    System.String logic_uScriptAct_FloatToString_CustomFormat_77 = (string)string.Empty;
-    System.String logic_uScriptAct_FloatToString_CustomCulture_77 = (string)string.Empty;
+    System.String logic_uScriptAct_FloatToString_CustomFormat_77 = string.Empty;
+    System.String logic_uScriptAct_FloatToString_CustomCulture_77 = string.Empty;
     bool logic_uScriptAct_FloatToString_Out_77 = true;
     uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_79 = new uScriptAct_SetString( );
-    System.String logic_uScriptAct_SetString_Value_79 = (string)string.Empty;
+    System.String logic_uScriptAct_SetString_Value_79 = string.Empty;
     bool logic_uScriptAct_SetString_Out_79 = true;
 
     uScriptAct_AddFloat logic_uScriptAct_AddFloat_uScriptAct_AddFloat_86 = new uScriptAct_AddFloat( );

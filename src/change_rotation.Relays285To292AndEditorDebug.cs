@@ -552,7 +552,7 @@ public partial class change_rotation : uScriptLogic
                 // The stored delegate re-enters the same relay method on resume. That second pass
                 // finds CurrentBreakpoint equal to this guid, clears it and returns false, so the
                 // node then runs instead of breaking again.
-                this.m_ContinueExecution = new change_rotation.ContinueExecution(method.Invoke);
+                this.m_ContinueExecution = new change_rotation.ContinueExecution(method);
                 this.m_Breakpoint = true;
                 return true;
             }

@@ -36,7 +36,7 @@ public partial class trigger_rocher : uScriptLogic
             // Debug.Break pauses the editor at the end of the current frame, not here. The flag
             // set below keeps later checks returning true meanwhile.
             Debug.Break();
-            m_ContinueExecution = (ContinueExecution) method.Invoke;
+            m_ContinueExecution = method;
             m_Breakpoint = true;
             return true;
          }
