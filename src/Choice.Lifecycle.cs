@@ -14,7 +14,7 @@ public partial class Choice : uScriptLogic
       /// </summary>
       private void UnregisterEventListeners()
       {
-      //Node: 138 UnityEngine.CollisionUnity
+      //Node: 138 UnityEngine.GameObject
       if (null != Position_p1)
       {
          uScript_Trigger instance_OnEnterTrigger_138 = Position_p1.GetComponent<uScript_Trigger>();
@@ -28,7 +28,7 @@ public partial class Choice : uScriptLogic
             instance_OnEnterTrigger_138.WhileInsideTrigger -= Instance_WhileInsideTrigger_138;
          }
       }
-      //Node: 178 UnityEngine.CollisionUnity
+      //Node: 178 UnityEngine.GameObject
       if (null != Position_p2)
       {
          // The second trigger on Position_p2 is released on its own. If Position_p1 is missing or

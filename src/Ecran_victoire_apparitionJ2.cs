@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using PreviousGUI = UnityEngine.GUI;
 using Object = UnityEngine.Object;
 
 [FriendlyName("Untitled", "")]

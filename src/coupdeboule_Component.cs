@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using _Component=UnityEngine.Component;
 
 [AddComponentMenu("uScript/Graphs/coupdeboule")]
 public class coupdeboule_Component : uScriptCode
