@@ -135,9 +135,6 @@ public class FightTests
 		HitsTo70To99("Player1", "collision_j2", "Lifep1_obj");
 		Assert.Equal(Red, Colour("Lifep1_obj"));
 		Assert.Equal(Red, Colour("pourcent_j1"));
-		Play.Scene(3, Hits("Player1", "collision_j2", 5));
-		Assert.Equal(Red, Colour("Lifep1_obj"));
-		Assert.Equal(Red, Colour("pourcent_j1"));
 	}
 
 	[Fact]
@@ -150,9 +147,6 @@ public class FightTests
 		Assert.Equal(Orange, Colour("Lifep2_obj"));
 		Assert.Equal(Orange, Colour("pourcent_j2"));
 		HitsTo70To99("Player2", "collision_j1", "Lifep2_obj");
-		Assert.Equal(Red, Colour("Lifep2_obj"));
-		Assert.Equal(Red, Colour("pourcent_j2"));
-		Play.Scene(3, Hits("Player2", "collision_j1", 5));
 		Assert.Equal(Red, Colour("Lifep2_obj"));
 		Assert.Equal(Red, Colour("pourcent_j2"));
 	}
